@@ -238,9 +238,14 @@ namespace handyCite2007
             return AnyHidden;
         }
 
+        public bool findPDF(string sFileName, string sPath, bool bOpen, ref string sFullPath, bool bInside = false)
+        {
+            return findPDF(ref sFileName, ref sPath, bOpen, ref sFullPath, bInside);
+        }
+
         public bool findPDF(ref string sFileName, ref string sPath, bool bOpen, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue("")] ref string sFullPath, bool bInside = false)
         {
-            ooMyLog = new oMyLog(sErr => MyLog(ref sErr, 1));
+            ooMyLog = new oMyLog((ref string sErr) => MyLog(ref sErr, 1));
             bool findPDFRet = false;
             int i;
             DirectoryInfo di;
@@ -666,7 +671,7 @@ namespace handyCite2007
             {
                 oCheckFiles = new CheckFiles(nRemove => CheckPDFFiles((byte)nRemove));
                 ooCompleteCheckingFreePDF = new oCompleteCheckingFreePDF(CompleteCheckingFreePDF);
-                ooMyLog = new oMyLog(sErr => MyLog(ref sErr, 1));
+                ooMyLog = new oMyLog((ref string sErr) => MyLog(ref sErr, 1));
                 ooCLBSetProperty = new oCLBSetProperty(CLBSetProperty);
                 ooMyMsg = new oMyMsg(MyMsg);
                 if (!clbDatabase.IconsOn)

@@ -56,11 +56,11 @@ namespace handyCite2007
                     }
                     A = sYear + sAuthor;
                 }
-                clbDatabase.Items[n].sFormedRef = sFSID;
-                clbDatabase.Items[n].bmp = null;
+                ((CLBItems)clbDatabase.Items[n]).sFormedRef = sFSID;
+                ((CLBItems)clbDatabase.Items[n]).bmp = null;
                 bInternalChange = true;
-                clbDatabase.Items[n].sDB = sRef;
-                tsbSave.Image = Resources.Resources.SaveRef_21;
+                ((CLBItems)clbDatabase.Items[n]).sDB = sRef;
+                tsbSave.Image = My.Resources.Resources.SaveRef_21;
             }
             // now redraw
             bool dummy = false;
@@ -153,7 +153,7 @@ namespace handyCite2007
         private void CiteManager_Load(object sender, EventArgs e)
         {
             string[] sSplit;
-            string sText= handyCite2007.Properties.Settings.Default.CitationFormat.ToString();
+            string sText= My.MySettingsProperty.Settings.CitationFormat.ToString();
             sSplit = Regex.Split(sText, "/");
             foreach (string sItem in sSplit)
             {
@@ -165,7 +165,7 @@ namespace handyCite2007
              
 
             // cmbFromFormat
-            sText = handyCite2007.Properties.Settings.Default.ImportFormat.ToString();
+            sText = My.MySettingsProperty.Settings.ImportFormat.ToString();
             sSplit = Regex.Split(sText, "/");
             foreach (string sItem in sSplit)
             {
@@ -175,16 +175,16 @@ namespace handyCite2007
              
             cmbFromFormat.SelectedIndex = 0;
 
-            ebWebReqTimeOut.Text = handyCite2007.Properties.Settings.Default.WebTimeOut;
-            tbPDFDLTimeOut.Text = handyCite2007.Properties.Settings.Default.PDFDownloadTimeOut;
-            tb_oTool.Text=handyCite2007.Properties.Settings.Default.oTool;
+            ebWebReqTimeOut.Text = My.MySettingsProperty.Settings.WebTimeOut;
+            tbPDFDLTimeOut.Text = My.MySettingsProperty.Settings.PDFDownloadTimeOut;
+            tb_oTool.Text=My.MySettingsProperty.Settings.oTool;
 
              
             TableLayoutPanel_Tools.RowStyles[1].Height = 0;
             TableLayoutPanel_Tools.RowStyles[2].Height = 0;
 
 
-            TextBox_FromEmail.Text = handyCite2007.Properties.Settings.Default.Email;
+            TextBox_FromEmail.Text = My.MySettingsProperty.Settings.Email;
             if (Operators.CompareString(TextBox_FromEmail.Text, "", false) == 0)
             {
                 TextBox_FromEmail.Text = "Anonymous";
@@ -318,12 +318,12 @@ namespace handyCite2007
                         }
                     }
                     if (bFound)
-                        clbDatabase.Items[n].pHeadingCollapse = 0;
+                        ((CLBItems)clbDatabase.Items[n]).pHeadingCollapse = 0;
                     else
                     {
-                        clbDatabase.Items[n].pHeadingCollapse = 1;
+                        ((CLBItems)clbDatabase.Items[n]).pHeadingCollapse = 1;
                     }
-                    clbDatabase.Items[n].bmp = null;
+                    ((CLBItems)clbDatabase.Items[n]).bmp = null;
                 }
             }
             catch (Exception ex)
@@ -393,7 +393,7 @@ namespace handyCite2007
                                         int n1 = AddRef2DBList(ref sRefCopy);
                                         if (n1 > -1)
                                         {
-                                            sAdd += clbDatabase.Items[n1].sDB;
+                                            sAdd += ((CLBItems)clbDatabase.Items[n1]).sDB;
                                             bHasNewRef = true;
                                         }
                                         else

@@ -259,6 +259,13 @@ namespace handyCite2007
 				ProjectData.ClearProjectError();
 			}
 		}
+		public string sMyLog
+		{
+			set
+			{
+				MyLog(ref value);
+			}
+		}
 		public void MyLog(ref string sLog, byte bHighlight = pNotHeading)
 		{
 			Globals.ThisAddIn.MyLog = "CiteManager taskpane:" + sLog;

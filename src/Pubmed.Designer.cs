@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 namespace handyCite2007
 {
-    [DesignerGenerated()]
     public partial class Pubmed : UserControl
     {
         internal virtual RichTextBox rtbOutput

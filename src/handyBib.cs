@@ -828,6 +828,11 @@ namespace handyCite2007
             }
         }
 
+        public void AddRecord(CLBItems NewCLBItem, bool bVisible = true, bool bNoBMP = true)
+        {
+            AddRecord(ref NewCLBItem, bVisible, bNoBMP);
+        }
+
         public void AddRecord(ref CLBItems NewCLBItem, bool bVisible = true, bool bNoBMP = true)
         {
             if (bNoBMP)
@@ -917,6 +922,11 @@ namespace handyCite2007
             }
 
             return sRet;
+        }
+
+        public void SetText(int nIndex, string sText)
+        {
+            SetText(nIndex, ref sText);
         }
 
         public void SetText(int nIndex, ref string sText)
@@ -1185,6 +1195,11 @@ namespace handyCite2007
                 var e = ex;
                 ProjectData.ClearProjectError();
             }
+        }
+
+        public void Redraw(bool bRemeasure, ref bool bDisconnectRedraw)
+        {
+            Redraw(bRemeasure, bDisconnectRedraw);
         }
 
         public void Redraw(bool bRemeasure = true, bool ForceRedraw = false)

@@ -2,7 +2,6 @@ namespace handyCite2007 {
     using System;
     using System.Diagnostics;
     using Microsoft.VisualBasic.CompilerServices;
-    using Microsoft.Office.Tools.Word;
     using System.Windows.Forms;
     using System.Runtime.CompilerServices;
 

@@ -23,7 +23,7 @@ namespace handyCite2007
             string sMsg;
             try
             {
-                ooMyLog = new CiteManager.oMyLog(sLog => MyLog(ref sLog, 1));
+                ooMyLog = new CiteManager.oMyLog((ref string sLog) => MyLog(ref sLog, 1));
                 // Add a reference folder inside the current folder
                 oDoc = Globals.ThisAddIn.Application.ActiveDocument;
                 sPath = oDoc.Path;
@@ -78,7 +78,7 @@ namespace handyCite2007
             {
                 ooCLBDatabaseSetProperty = new CiteManager.oCLBDatabaseSetProperty(CLBDatabaseSetProperty);
 
-                ooMyLog = new CiteManager.oMyLog(sLog => MyLog(ref sLog, 1));
+                ooMyLog = new CiteManager.oMyLog((ref string sLog) => MyLog(ref sLog, 1));
 
                 if (CLB.GetProperty(nIndex, 1) == 1)
                 {
@@ -251,7 +251,7 @@ namespace handyCite2007
             System.IO.StreamReader responseReader;
             try
             {
-                ooMyLog = new CiteManager.oMyLog(sLog => MyLog(ref sLog, 1));
+                ooMyLog = new CiteManager.oMyLog((ref string sLog) => MyLog(ref sLog, 1));
                 request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(sURL);
                 request.Timeout = checked((int)Math.Round(Conversion.Int(Conversion.Val(My.MySettingsProperty.Settings.PDFDownloadTimeOut) * 1000.0d)));
                 response = (System.Net.HttpWebResponse)request.GetResponse();
@@ -291,7 +291,7 @@ namespace handyCite2007
 
             try
             {
-                ooMyLog = new CiteManager.oMyLog(sLog => MyLog(ref sLog, 1));
+                ooMyLog = new CiteManager.oMyLog((ref string sLog) => MyLog(ref sLog, 1));
                 request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(sURL);
                 myContainer = new System.Net.CookieContainer();
                 request.CookieContainer = myContainer;
@@ -495,7 +495,7 @@ namespace handyCite2007
             try
             {
                 ooCompleteCheckingUpdate = new CiteManager.oCompleteCheckingUpdate(CompleteCheckingUpdate);
-                ooMyLog = new CiteManager.oMyLog(sLog => MyLog(ref sLog, 1));
+                ooMyLog = new CiteManager.oMyLog((ref string sLog) => MyLog(ref sLog, 1));
                 ooCLBSetProperty = new CiteManager.oCLBSetProperty(CLBSetProperty);
                 ooImportListThreadEnd = new CiteManager.oImportListThreadEnd(ImportListThreadEnd);
 

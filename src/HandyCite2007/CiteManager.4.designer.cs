@@ -568,7 +568,7 @@ namespace handyCite2007
                                 byte[] bytes;
                                 bytes = System.Text.Encoding.Unicode.GetBytes(fld.Data);
                                 sTemp = System.Text.Encoding.Default.GetString(bytes);
-                                sTemp = System.Text.RegularExpressions.Regex.Replace(sTemp, @"([\xc2-\xc3].)", new System.Text.RegularExpressions.MatchEvaluator(MatchEvaluator2));
+                                sTemp = System.Text.RegularExpressions.Regex.Replace(sTemp, @"([\xc2-\xc3].)", new System.Text.RegularExpressions.MatchEvaluator(TestImportFormat.MatchEvaluator2));
                                 fld.Code.Text = " ADDIN EN.CITE " + sTemp;
                             }
                             else if (fld.Code.Fields.Count > 0)
@@ -577,7 +577,7 @@ namespace handyCite2007
 
                                 bytes = System.Text.Encoding.Unicode.GetBytes(fld.Code.Fields[1].Data);
                                 sTemp = System.Text.Encoding.Default.GetString(bytes);
-                                sTemp = System.Text.RegularExpressions.Regex.Replace(sTemp, @"([\xc2-\xc3].)", new System.Text.RegularExpressions.MatchEvaluator(MatchEvaluator2));
+                                sTemp = System.Text.RegularExpressions.Regex.Replace(sTemp, @"([\xc2-\xc3].)", new System.Text.RegularExpressions.MatchEvaluator(TestImportFormat.MatchEvaluator2));
                                 fld.Code.Text = " ADDIN EN.CITE " + sTemp;
                             }
                         }
@@ -621,7 +621,7 @@ namespace handyCite2007
                             byte[] bytes;
                             bytes = System.Text.Encoding.Unicode.GetBytes(fld.Data);
                             sTemp = System.Text.Encoding.Default.GetString(bytes);
-                            sTemp = System.Text.RegularExpressions.Regex.Replace(sTemp, @"([\xc2-\xc3].)", new System.Text.RegularExpressions.MatchEvaluator(MatchEvaluator2));
+                            sTemp = System.Text.RegularExpressions.Regex.Replace(sTemp, @"([\xc2-\xc3].)", new System.Text.RegularExpressions.MatchEvaluator(TestImportFormat.MatchEvaluator2));
                             fld.Code.Text = " ADDIN EN.CITE " + sTemp;
                         }
                         catch (Exception ex)
@@ -640,7 +640,7 @@ namespace handyCite2007
                             byte[] bytes;
                             bytes = System.Text.Encoding.Unicode.GetBytes(fld.Code.Fields[1].Data);
                             sTemp = System.Text.Encoding.Default.GetString(bytes);
-                            sTemp = System.Text.RegularExpressions.Regex.Replace(sTemp, @"([\xc2-\xc3].)", new System.Text.RegularExpressions.MatchEvaluator(MatchEvaluator2));
+                            sTemp = System.Text.RegularExpressions.Regex.Replace(sTemp, @"([\xc2-\xc3].)", new System.Text.RegularExpressions.MatchEvaluator(TestImportFormat.MatchEvaluator2));
                             fld.Code.Text = " ADDIN EN.CITE " + sTemp;
                         }
                         catch (Exception ex)

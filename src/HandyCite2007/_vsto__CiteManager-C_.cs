@@ -447,7 +447,7 @@ namespace handyCite2007
 			try
 			{
 				ooImportListThreadEnd = new oImportListThreadEnd(ImportListThreadEnd);
-				ooMyLog = new oMyLog(r);
+				ooMyLog = new oMyLog((ref string sLog) => MyLog(ref sLog));
 				importForm = new ImportReferenceList();
 				dialogResult = importForm.ShowDialog();
 				if (dialogResult == System.Windows.Forms.DialogResult.OK)
@@ -517,6 +517,16 @@ namespace handyCite2007
 				MyLog(ref logText);
 				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
+		}
+
+		public void MyLog(string sLog, byte bHighlight = 1)
+		{
+			MyLog(ref sLog, bHighlight);
+		}
+
+		public void MyMsg(string sMsg, byte bHighlight = 3)
+		{
+			MyMsg(ref sMsg, bHighlight);
 		}
 
 		public void MyLog(ref string sLog, byte bHighlight = 1)

@@ -12,6 +12,14 @@ namespace handyCite2007
 	public partial class ImportReferenceList
 	{
 
+		public string sMyLog
+		{
+			set
+			{
+				Globals.ThisAddIn.MyLog = "Import list:" + value;
+			}
+		}
+
 		public ImportReferenceList()
 		{
 			InitializeComponent();

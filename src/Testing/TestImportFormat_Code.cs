@@ -354,7 +354,7 @@ namespace handyCite2007
             }
         }
 
-        private string MatchEvaluator2(Match m)
+        internal static string MatchEvaluator2(Match m)
         {
 	        string matchString = m.Groups[0].Value;
 	        if (matchString == (Conversions.ToString( Strings.Chr(195)) + Conversions.ToString( Strings.Chr(128)))) {return Conversions.ToString( Strings.Chr(192));}

@@ -407,7 +407,7 @@ namespace handyCite2007
                 if (Information.IsNothing((object)doc)) return;
 
 
-                string fixFile = My.MySettings.Default.FixesFile;
+                string fixFile = My.MySettingsProperty.Settings.FixesFile;
                 if (!File.Exists(fixFile))
                 {
                     string nReturn = Conversions.ToString((int)Interaction.MsgBox("No Fixes File Linked." + Microsoft.VisualBasic.Constants.vbCrLf + "Click 'Yes' to identify one or" + Microsoft.VisualBasic.Constants.vbCrLf + "'No' to create one ('List Fixes' button)", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "???"));
@@ -420,8 +420,8 @@ namespace handyCite2007
                     ofdFixes.InitialDirectory = @"c:\";
                     if (ofdFixes.ShowDialog() == DialogResult.OK)
                     {
-                        My.MySettings.Default.FixesFile = ofdFixes.FileName;
-                        My.MySettings.Default.Save();
+                        My.MySettingsProperty.Settings.FixesFile = ofdFixes.FileName;
+                        My.MySettingsProperty.Settings.Save();
                         fixFile = ofdFixes.FileName;
                     }
                     else
@@ -459,15 +459,15 @@ namespace handyCite2007
                 doc = app.ActiveDocument;
                 if (Information.IsNothing((object)doc)) return;
 
-                string fixFile = My.MySettings.Default.FixesFile;
+                string fixFile = My.MySettingsProperty.Settings.FixesFile;
                  
                 if (!File.Exists(fixFile)) {
                     var ofdFixes = new SaveFileDialog();
                     ofdFixes.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
                     ofdFixes.InitialDirectory = @"c:\";
                     if (ofdFixes.ShowDialog() == DialogResult.OK) {
-                        My.MySettings.Default.FixesFile = ofdFixes.FileName;
-                        My.MySettings.Default.Save();
+                        My.MySettingsProperty.Settings.FixesFile = ofdFixes.FileName;
+                        My.MySettingsProperty.Settings.Save();
                         fixFile = ofdFixes.FileName;
                     } else {
                         return; // User cancel

@@ -9,7 +9,6 @@ namespace handyCite2007 {
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
 
-    using Microsoft.VisualStudio.Tools.Applications.Runtime;
 
     public partial class Pubmed : System.Windows.Forms.UserControl {
         /*

@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using Microsoft.Office.Interop.Word;
-using Microsoft.Office.Tools.Word;
 using Microsoft.VisualBasic.CompilerServices;
 using WordApp = Microsoft.Office.Interop.Word.Application;
 using Microsoft.VisualBasic;
@@ -381,6 +380,10 @@ namespace handyCite2007
       int functionReturnValue = default;
       return functionReturnValue;
     }
+		public CLBItems(string sText, string sRef, bool bHighlight = false, byte bHeadingCollapse = 0, byte bNotHeading = 1) : this(ref sText, ref sRef, bHighlight, bHeadingCollapse, bNotHeading)
+		{
+		}
+
 		public CLBItems(ref string sText, ref string sRef, bool bHighlight = false, byte bHeadingCollapse = 0, byte bNotHeading = 1)
 		{
 			sFormedRef = sText;

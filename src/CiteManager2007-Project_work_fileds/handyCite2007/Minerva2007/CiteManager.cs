@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 
 namespace handyCite2007 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class CiteManager : System.Windows.Forms.UserControl {
 
         private System.ComponentModel.IContainer components;

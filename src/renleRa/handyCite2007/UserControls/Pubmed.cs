@@ -15,38 +15,11 @@ namespace handyCite2007
 {
     public partial class Pubmed : System.Windows.Forms.UserControl
     {
-        internal virtual System.Windows.Forms.ToolTip ToolTip1
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _ToolTip1;
-            }
-            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
-            set
-            {
-                _ToolTip1 = value;
-            }
-        }
-
-        public event EventHandler sSTChanged
-        {
-            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
-            add
-            {
-                sSTChangedEvent = (EventHandler)System.Delegate.Combine(sSTChangedEvent, value);
-            }
-            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
-            remove
-            {
-                sSTChangedEvent = (EventHandler)System.Delegate.Remove(sSTChangedEvent, value);
-            }
-        }
         public string sST
         {
             set
             {
-                EventHandler handler = sSTChangedEvent;
+                EventHandler handler = sSTChanged;
                 handler?.Invoke(value, new EventArgs());
             }
         }
@@ -86,34 +59,6 @@ namespace handyCite2007
             }
         }
 
-
-        public Color Color1
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _Color1;
-            }
-            [System.Diagnostics.DebuggerNonUserCode()]
-            set
-            {
-                _Color1 = value;
-            }
-        }
-
-        public Color Color2
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _Color2;
-            }
-            [System.Diagnostics.DebuggerNonUserCode()]
-            set
-            {
-                _Color2 = value;
-            }
-        }
 
         private void btnFindAbstract_Click(object sender, EventArgs e)
         {

@@ -423,6 +423,11 @@ namespace handyCite2007
         }
 
         // Sort by n then vice-versa
+        public void SortDBn(ref int[] n, int nCount, bool bDescending)
+        {
+            SortDBn(ref n, nCount, ref bDescending);
+        }
+
         public void SortDBn(ref int[] n, int nCount, [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(false)] ref bool bDescending)
         {
             try
