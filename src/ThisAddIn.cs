@@ -18,6 +18,11 @@ namespace handyCite2007
 
         private void ThisAddIn_Startup(object sender, System.EventArgs e)
         {
+            // every setting set once, so that a Save writes them all back (Mono's settings provider empties those never set)
+            foreach (System.Configuration.SettingsProperty p in My.MySettingsProperty.Settings.Properties)
+            {
+                My.MySettingsProperty.Settings[p.Name] = My.MySettingsProperty.Settings[p.Name];
+            }
             formActivityLog = new ActivityLog();
             CiteManager = new CiteManager();
             Pubmed = new Pubmed();
