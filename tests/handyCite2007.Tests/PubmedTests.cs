@@ -1,0 +1,48 @@
+using System.Net;
+using System.Windows.Forms;
+using Xunit;
+
+namespace handyCite2007.Tests
+{
+    public class PubmedTests
+    {
+        // the single-citation form, shown from its toolbar button, becomes the PubMed search term
+        [Fact]
+        public void SingleCitationFieldsMakeTheSearchTerm()
+        {
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");   // no PubMed here: the query fails at once
+            using (var host = StartTests.Open("Text."))
+            {
+                Pubmed pm = host.AddIn.Pubmed;
+                pm.ToolStripButton_SingleCitation.PerformClick();
+                pm.textbox_Journal.Text = "J Test";
+                pm.TextBox_Author.Text = "Doe J";
+                pm.label_AuthorFirst.BorderStyle = BorderStyle.FixedSingle;
+                pm.TextBox_Year.Text = "2009";
+                pm.tsbSearch.PerformClick();
+                Assert.Equal("J Test[Jour] AND Doe J[first author] AND 2009[pdat]", pm.tbSearchTerm.Text);
+            }
+        }
+
+        // a format label appends its token to the output format, bold when Bold is down
+        [Fact]
+        public void FormatLabelsAppendTokens()
+        {
+            using (var host = StartTests.Open("Text."))
+            {
+                Pubmed pm = host.AddIn.Pubmed;
+                InvokeClick(pm.lblClear);
+                InvokeClick(pm.lbl1stAuthor);
+                pm.lblBold.BackColor = System.Drawing.Color.OrangeRed;
+                InvokeClick(pm.lblYr);
+                InvokeClick(pm.lblLine);
+                Assert.Equal("AU1 bYR |", pm.cmbOutput.Text);
+            }
+        }
+
+        private static void InvokeClick(Control c)
+        {
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { System.EventArgs.Empty });
+        }
+    }
+}
