@@ -40,6 +40,35 @@ namespace handyCite2007.Tests
             }
         }
 
+        // the output-format list is edited in FormatList and kept in the PubmedFormats setting
+        [Fact]
+        public void FormatListEditsTheOutputFormats()
+        {
+            using (var host = StartTests.Open("Text."))
+            {
+                Pubmed pm = host.AddIn.Pubmed;
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f is FormatList)
+                        {
+                            timer.Stop();
+                            TextBox tbList = (TextBox)f.Controls[0].Controls[0];
+                            tbList.Lines = new[] { "AU1 YR", "", "TI|AB" };
+                            ((IButtonControl)f.AcceptButton).PerformClick();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                InvokeClick(pm.Label_ListFormat);
+                Assert.Equal("AU1 YR/TI|AB", My.MySettingsProperty.Settings.PubmedFormats);
+                Assert.Equal(new object[] { "AU1 YR", "TI|AB" }, new System.Collections.ArrayList(pm.cmbOutput.Items).ToArray());
+            }
+        }
+
         private static void InvokeClick(Control c)
         {
             typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { System.EventArgs.Empty });
