@@ -288,7 +288,7 @@ namespace handyCite2007
             //
             // tsbLoad
             //
-            this.tsbLoad.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbLoad.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbLoad.Image = global::handyCite2007.My.Resources.Resources.OpenRef_1;
             this.tsbLoad.Text = "Load";
             this.tsbLoad.ToolTipText = "Load the reference file of the document";
@@ -296,7 +296,7 @@ namespace handyCite2007
             //
             // tsbSave
             //
-            this.tsbSave.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbSave.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSave.Image = global::handyCite2007.My.Resources.Resources.SaveRef_12;
             this.tsbSave.Text = "Save";
             this.tsbSave.ToolTipText = "Save the reference file (Ctrl+click: replace the file)";
@@ -304,7 +304,7 @@ namespace handyCite2007
             //
             // tsbSaveReplace
             //
-            this.tsbSaveReplace.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbSaveReplace.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSaveReplace.Image = global::handyCite2007.My.Resources.Resources.Save16x16;
             this.tsbSaveReplace.Text = "Replace";
             this.tsbSaveReplace.ToolTipText = "Save, replacing the reference file";
@@ -313,7 +313,7 @@ namespace handyCite2007
             //
             // tsbPMID
             //
-            this.tsbPMID.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbPMID.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbPMID.Image = global::handyCite2007.My.Resources.Resources.PMID_2;
             this.tsbPMID.Text = "PMID";
             this.tsbPMID.ToolTipText = "Add a reference from the clipboard (PMID, PubMed link or web page)";
@@ -321,7 +321,7 @@ namespace handyCite2007
             //
             // tsbAdd
             //
-            this.tsbAdd.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbAdd.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbAdd.Image = global::handyCite2007.My.Resources.Resources.Add_1;
             this.tsbAdd.Text = "Add";
             this.tsbAdd.ToolTipText = "Add a blank reference";
@@ -329,7 +329,7 @@ namespace handyCite2007
             //
             // tsbUpdate
             //
-            this.tsbUpdate.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbUpdate.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbUpdate.Image = global::handyCite2007.My.Resources.Resources.Update_1;
             this.tsbUpdate.Text = "Update";
             this.tsbUpdate.ToolTipText = "Update the document: citations and bibliography (Ctrl+click: update on insert on/off)";
@@ -337,7 +337,7 @@ namespace handyCite2007
             //
             // tsbFixes
             //
-            this.tsbFixes.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbFixes.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbFixes.Image = global::handyCite2007.My.Resources.Resources.RunFixes;
             this.tsbFixes.Text = "Fixes";
             this.tsbFixes.ToolTipText = "Run the document fixes";
@@ -345,14 +345,14 @@ namespace handyCite2007
             //
             // ToolStripButton1
             //
-            this.ToolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.ToolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.ToolStripButton1.Text = "ToolStripButton1";
             this.ToolStripButton1.Visible = false;
             this.ToolStripButton1.Name = "ToolStripButton1";
             //
             // tsbErrorLog
             //
-            this.tsbErrorLog.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbErrorLog.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbErrorLog.Text = "Log";
             this.tsbErrorLog.ToolTipText = "Show the activity log";
             this.tsbErrorLog.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
@@ -360,7 +360,7 @@ namespace handyCite2007
             //
             // tsbSortIndex
             //
-            this.tsbSortIndex.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbSortIndex.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSortIndex.Image = global::handyCite2007.My.Resources.Resources.IconSortIndex24;
             this.tsbSortIndex.Text = "#";
             this.tsbSortIndex.ToolTipText = "Sort by citation number";
@@ -368,7 +368,7 @@ namespace handyCite2007
             //
             // tsbSortAuthor
             //
-            this.tsbSortAuthor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbSortAuthor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSortAuthor.Image = global::handyCite2007.My.Resources.Resources.IconSortAuthor24;
             this.tsbSortAuthor.Text = "Au";
             this.tsbSortAuthor.ToolTipText = "Sort by first author";
@@ -376,7 +376,7 @@ namespace handyCite2007
             //
             // tsbSortYear
             //
-            this.tsbSortYear.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbSortYear.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSortYear.Image = global::handyCite2007.My.Resources.Resources.IconSortYearDown24;
             this.tsbSortYear.Text = "Yr";
             this.tsbSortYear.ToolTipText = "Sort by year, newest first";
@@ -384,7 +384,7 @@ namespace handyCite2007
             //
             // tsbSortYearAscending
             //
-            this.tsbSortYearAscending.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbSortYearAscending.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSortYearAscending.Image = global::handyCite2007.My.Resources.Resources.IconSortYearUp24;
             this.tsbSortYearAscending.Text = "Yr+";
             this.tsbSortYearAscending.ToolTipText = "Sort by year, oldest first";
@@ -392,7 +392,7 @@ namespace handyCite2007
             //
             // tsbHeadings
             //
-            this.tsbHeadings.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbHeadings.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbHeadings.Image = global::handyCite2007.My.Resources.Resources.Heading_1_24;
             this.tsbHeadings.Text = "Head";
             this.tsbHeadings.ToolTipText = "Group by headings";
@@ -400,7 +400,7 @@ namespace handyCite2007
             //
             // tsbCheckPdfFiles
             //
-            this.tsbCheckPdfFiles.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbCheckPdfFiles.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbCheckPdfFiles.Image = global::handyCite2007.My.Resources.Resources.FileWeb;
             this.tsbCheckPdfFiles.Text = "Files";
             this.tsbCheckPdfFiles.ToolTipText = "Show PDF and web icons";
@@ -408,21 +408,21 @@ namespace handyCite2007
             //
             // tsbRemoveIcons
             //
-            this.tsbRemoveIcons.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbRemoveIcons.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbRemoveIcons.Text = "No icons";
             this.tsbRemoveIcons.Visible = false;
             this.tsbRemoveIcons.Name = "tsbRemoveIcons";
             //
             // tsbRefresh
             //
-            this.tsbRefresh.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbRefresh.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbRefresh.Text = "Refresh";
             this.tsbRefresh.ToolTipText = "Refresh the list";
             this.tsbRefresh.Name = "tsbRefresh";
             //
             // tsbHideShowSearch
             //
-            this.tsbHideShowSearch.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbHideShowSearch.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbHideShowSearch.Image = global::handyCite2007.My.Resources.Resources.Filter3;
             this.tsbHideShowSearch.Text = "Filter";
             this.tsbHideShowSearch.Visible = false;
@@ -430,28 +430,28 @@ namespace handyCite2007
             //
             // ToolStripButton2
             //
-            this.ToolStripButton2.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.ToolStripButton2.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.ToolStripButton2.Text = "ToolStripButton2";
             this.ToolStripButton2.Visible = false;
             this.ToolStripButton2.Name = "ToolStripButton2";
             //
             // ToolStripButton3
             //
-            this.ToolStripButton3.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.ToolStripButton3.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.ToolStripButton3.Text = "ToolStripButton3";
             this.ToolStripButton3.Visible = false;
             this.ToolStripButton3.Name = "ToolStripButton3";
             //
             // ToolStripButton4
             //
-            this.ToolStripButton4.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.ToolStripButton4.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.ToolStripButton4.Text = "ToolStripButton4";
             this.ToolStripButton4.Visible = false;
             this.ToolStripButton4.Name = "ToolStripButton4";
             //
             // ToolStripButton5
             //
-            this.ToolStripButton5.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.ToolStripButton5.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.ToolStripButton5.Text = "ToolStripButton5";
             this.ToolStripButton5.Visible = false;
             this.ToolStripButton5.Name = "ToolStripButton5";
@@ -513,7 +513,7 @@ namespace handyCite2007
             //
             // btnFixOneAbbrev
             //
-            this.btnFixOneAbbrev.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.btnFixOneAbbrev.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.btnFixOneAbbrev.Image = global::handyCite2007.My.Resources.Resources.ListAbbrv;
             this.btnFixOneAbbrev.Text = "Abbrev";
             this.btnFixOneAbbrev.ToolTipText = "Use the abbreviation of the selected Text (Abbr) throughout";
@@ -521,21 +521,21 @@ namespace handyCite2007
             //
             // AbbrevList
             //
-            this.AbbrevList.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.AbbrevList.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.AbbrevList.Text = "Abbrev list";
             this.AbbrevList.ToolTipText = "List the abbreviations of the document and their occurrences";
             this.AbbrevList.Name = "AbbrevList";
             //
             // tsbListJournalNames
             //
-            this.tsbListJournalNames.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbListJournalNames.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbListJournalNames.Text = "Journals";
             this.tsbListJournalNames.ToolTipText = "List the journal names";
             this.tsbListJournalNames.Name = "tsbListJournalNames";
             //
             // tsbFixJournaNames
             //
-            this.tsbFixJournaNames.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbFixJournaNames.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbFixJournaNames.Text = "Fix journals";
             this.tsbFixJournaNames.ToolTipText = "Fix the journal names";
             this.tsbFixJournaNames.Name = "tsbFixJournaNames";
@@ -543,7 +543,7 @@ namespace handyCite2007
             // ToolStripDropDownButton_Highlight
             //
             this.ToolStripDropDownButton_Highlight.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.HighlightSelectedToolStripMenuItem, this.RemoveHighlightToolStripMenuItem, this.YellowToolStripMenuItem, this.GreenToolStripMenuItem});
-            this.ToolStripDropDownButton_Highlight.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.ToolStripDropDownButton_Highlight.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.ToolStripDropDownButton_Highlight.Image = global::handyCite2007.My.Resources.Resources.IconToolsHighlight36;
             this.ToolStripDropDownButton_Highlight.Text = "Highlight";
             this.ToolStripDropDownButton_Highlight.ToolTipText = "Highlight colour";
@@ -574,7 +574,7 @@ namespace handyCite2007
             // ToolStripDropDownButton_Tools
             //
             this.ToolStripDropDownButton_Tools.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.ResourcesToolStripMenuItem, this.SubmitEmailToolStripMenuItem});
-            this.ToolStripDropDownButton_Tools.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.ToolStripDropDownButton_Tools.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.ToolStripDropDownButton_Tools.Image = global::handyCite2007.My.Resources.Resources.ToolsOptions;
             this.ToolStripDropDownButton_Tools.Text = "More";
             this.ToolStripDropDownButton_Tools.ToolTipText = "Resources and support";
@@ -744,7 +744,7 @@ namespace handyCite2007
             //
             // tsbSaveSettings
             //
-            this.tsbSaveSettings.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbSaveSettings.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSaveSettings.Image = global::handyCite2007.My.Resources.Resources.Save16x16;
             this.tsbSaveSettings.Text = "Save settings";
             this.tsbSaveSettings.ToolTipText = "Save the settings to the settings file";
@@ -752,21 +752,21 @@ namespace handyCite2007
             //
             // tsbLoadSettings
             //
-            this.tsbLoadSettings.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbLoadSettings.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbLoadSettings.Text = "Load settings";
             this.tsbLoadSettings.ToolTipText = "Load the settings from the settings file";
             this.tsbLoadSettings.Name = "tsbLoadSettings";
             //
             // tsbSettings
             //
-            this.tsbSettings.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbSettings.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSettings.Text = "Settings file";
             this.tsbSettings.ToolTipText = "Choose the settings file";
             this.tsbSettings.Name = "tsbSettings";
             //
             // CheckNewVersion
             //
-            this.CheckNewVersion.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.CheckNewVersion.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.CheckNewVersion.Image = global::handyCite2007.My.Resources.Resources.VersionCheck_1;
             this.CheckNewVersion.Text = "Version";
             this.CheckNewVersion.ToolTipText = "Check for a new version";
@@ -774,7 +774,7 @@ namespace handyCite2007
             //
             // ToolStripButton_HandyCiteWebSite
             //
-            this.ToolStripButton_HandyCiteWebSite.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.ToolStripButton_HandyCiteWebSite.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.ToolStripButton_HandyCiteWebSite.Image = global::handyCite2007.My.Resources.Resources.HandyCite32;
             this.ToolStripButton_HandyCiteWebSite.Text = "Web site";
             this.ToolStripButton_HandyCiteWebSite.ToolTipText = "handyCite documentation";
@@ -782,7 +782,7 @@ namespace handyCite2007
             //
             // ToolStripButton_HELP
             //
-            this.ToolStripButton_HELP.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.ToolStripButton_HELP.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.ToolStripButton_HELP.Image = global::handyCite2007.My.Resources.Resources.Help;
             this.ToolStripButton_HELP.Text = "Help";
             this.ToolStripButton_HELP.Visible = false;

@@ -142,7 +142,7 @@ namespace handyCite2007
             //
             // tsbSearch
             //
-            this.tsbSearch.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbSearch.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSearch.Image = global::handyCite2007.My.Resources.Resources.PMSearch24x24;
             this.tsbSearch.Text = "Search";
             this.tsbSearch.ToolTipText = "Search PubMed (Ctrl+click: add to the results)";
@@ -150,7 +150,7 @@ namespace handyCite2007
             //
             // tsbClearSearch
             //
-            this.tsbClearSearch.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbClearSearch.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbClearSearch.Image = global::handyCite2007.My.Resources.Resources.PMClear24x24;
             this.tsbClearSearch.Text = "Clear";
             this.tsbClearSearch.ToolTipText = "Clear the search";
@@ -158,7 +158,7 @@ namespace handyCite2007
             //
             // tsbClipboard
             //
-            this.tsbClipboard.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbClipboard.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbClipboard.Image = global::handyCite2007.My.Resources.Resources.FromClipBoard;
             this.tsbClipboard.Text = "Copy";
             this.tsbClipboard.ToolTipText = "Copy the output to the clipboard";
@@ -166,7 +166,7 @@ namespace handyCite2007
             //
             // ToolStripButton_SingleCitation
             //
-            this.ToolStripButton_SingleCitation.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.ToolStripButton_SingleCitation.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.ToolStripButton_SingleCitation.Image = global::handyCite2007.My.Resources.Resources.PMSearch1Selected_24x24;
             this.ToolStripButton_SingleCitation.Text = "Citation";
             this.ToolStripButton_SingleCitation.ToolTipText = "Single citation search: journal, author, volume...";
@@ -174,21 +174,21 @@ namespace handyCite2007
             //
             // ToolStripButton1
             //
-            this.ToolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.ToolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.ToolStripButton1.Text = "ToolStripButton1";
             this.ToolStripButton1.Visible = false;
             this.ToolStripButton1.Name = "ToolStripButton1";
             //
             // ToolStripButton2
             //
-            this.ToolStripButton2.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.ToolStripButton2.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.ToolStripButton2.Text = "ToolStripButton2";
             this.ToolStripButton2.Visible = false;
             this.ToolStripButton2.Name = "ToolStripButton2";
             //
             // tsbErrorLog
             //
-            this.tsbErrorLog.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbErrorLog.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbErrorLog.Text = "Log";
             this.tsbErrorLog.ToolTipText = "Show the activity log";
             this.tsbErrorLog.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
@@ -439,7 +439,7 @@ namespace handyCite2007
             //
             // tsbSortIndex
             //
-            this.tsbSortIndex.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbSortIndex.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSortIndex.Image = global::handyCite2007.My.Resources.Resources.IconSortIndex24;
             this.tsbSortIndex.Text = "#";
             this.tsbSortIndex.ToolTipText = "Sort as found";
@@ -447,7 +447,7 @@ namespace handyCite2007
             //
             // tsbSortAuthor
             //
-            this.tsbSortAuthor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbSortAuthor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSortAuthor.Image = global::handyCite2007.My.Resources.Resources.IconSortAuthor24;
             this.tsbSortAuthor.Text = "Au";
             this.tsbSortAuthor.ToolTipText = "Sort by first author";
@@ -455,7 +455,7 @@ namespace handyCite2007
             //
             // tsbSortYear
             //
-            this.tsbSortYear.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbSortYear.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSortYear.Image = global::handyCite2007.My.Resources.Resources.IconSortYearDown24;
             this.tsbSortYear.Text = "Yr";
             this.tsbSortYear.ToolTipText = "Sort by year, newest first";
@@ -463,7 +463,7 @@ namespace handyCite2007
             //
             // tsbSortYearAscending
             //
-            this.tsbSortYearAscending.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbSortYearAscending.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSortYearAscending.Image = global::handyCite2007.My.Resources.Resources.IconSortYearUp24;
             this.tsbSortYearAscending.Text = "Yr+";
             this.tsbSortYearAscending.ToolTipText = "Sort by year, oldest first";
@@ -471,7 +471,7 @@ namespace handyCite2007
             //
             // tsbRefresh
             //
-            this.tsbRefresh.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.tsbRefresh.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbRefresh.Text = "Refresh";
             this.tsbRefresh.ToolTipText = "Refresh the list";
             this.tsbRefresh.Name = "tsbRefresh";
