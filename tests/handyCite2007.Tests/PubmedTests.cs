@@ -31,11 +31,11 @@ namespace handyCite2007.Tests
             using (var host = StartTests.Open("Text."))
             {
                 Pubmed pm = host.AddIn.Pubmed;
-                InvokeClick(pm.lblClear);
-                InvokeClick(pm.lbl1stAuthor);
+                StartTests.Click(pm.lblClear);
+                StartTests.Click(pm.lbl1stAuthor);
                 pm.lblBold.BackColor = System.Drawing.Color.OrangeRed;
-                InvokeClick(pm.lblYr);
-                InvokeClick(pm.lblLine);
+                StartTests.Click(pm.lblYr);
+                StartTests.Click(pm.lblLine);
                 Assert.Equal("AU1 bYR |", pm.cmbOutput.Text);
             }
         }
@@ -63,15 +63,10 @@ namespace handyCite2007.Tests
                     }
                 };
                 timer.Start();
-                InvokeClick(pm.Label_ListFormat);
+                StartTests.Click(pm.Label_ListFormat);
                 Assert.Equal("AU1 YR/TI|AB", My.MySettingsProperty.Settings.PubmedFormats);
                 Assert.Equal(new object[] { "AU1 YR", "TI|AB" }, new System.Collections.ArrayList(pm.cmbOutput.Items).ToArray());
             }
-        }
-
-        private static void InvokeClick(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { System.EventArgs.Empty });
         }
     }
 }

@@ -18,6 +18,12 @@ namespace handyCite2007.Tests
             return host;
         }
 
+        // a click as the user makes it, on a control that has no PerformClick
+        internal static void Click(Control c)
+        {
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { System.EventArgs.Empty });
+        }
+
         [Fact]
         public void StartupCreatesPanesAndLog()
         {

@@ -1,0 +1,57 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace handyCite2007.Tests
+{
+    // The jobs that change the document, run from the list's own menu on a document opened by the host.
+    public class DocumentTests
+    {
+        private const string Doe = "<MedCite><FSID>[2009 Doe] Title testing</FSID><AU1>Doe</AU1><YR>2009</YR><AUS><AU>Doe, J. A.</AU><AU>Roe, R.</AU></AUS><TI>Title testing.</TI><JN>J Test</JN><PG>123-9</PG><PMID>12345667</PMID><VO>22</VO><Notes></Notes><Head></Head></MedCite>";
+        private const string Poe = "<MedCite><FSID>[2001 Poe] Other work</FSID><AU1>Poe</AU1><YR>2001</YR><AUS><AU>Poe, E.</AU></AUS><TI>Other work.</TI><JN>J Other</JN><PG>5-7</PG><PMID>11111111</PMID><VO>3</VO><Notes></Notes><Head></Head></MedCite>";
+
+        // J13 with J12: the selected reference goes in at the caret as a field, numbered, and the bibliography is built
+        [Fact]
+        public void InsertCitationAtCaretBuildsBibliography()
+        {
+            using (var host = StartTests.Open("First paragraph.\nSecond paragraph."))
+            {
+                CiteManager cm = host.AddIn.CiteManager;
+                string r = Doe;
+                cm.AddRef2DBList(ref r);
+                cm.clbDatabase.SelectedIndex = 0;
+                Word.Application app = Globals.ThisAddIn.Application;
+                app.OnWindowSelectionChange(16, 16);
+                cm.InsertInDocumentToolStripMenuItem.PerformClick();
+                Word.Fields fields = app.ActiveDocument.Fields;
+                Assert.Equal(2, fields.Count);
+                Assert.Equal(16, fields[1].Code.Start - 1);
+                Assert.Contains("<FSCite><MedCite><FSID>[2009 Doe] Title testing</FSID>", fields[1].Code.Text);
+                Assert.Equal("1", fields[1].Result.Text);
+                Assert.Equal("ADDIN FS.REFLIST", fields[2].Code.Text);
+                Assert.Contains("1.\tDoe JA, Roe R. Title testing. J Test. 2009;22:123-129.", fields[2].Result.Text);
+            }
+        }
+
+        // J16: with "show the cited references of the selection" on, the caret in a citation shows its references only
+        [Fact]
+        public void CaretInCitationMarksItsReferences()
+        {
+            using (var host = StartTests.Open("Text {{ ADDIN FS.CITE <FSCite>" + Doe + "</FSCite>|>[1]}} more."))
+            {
+                CiteManager cm = host.AddIn.CiteManager;
+                string r1 = Doe, r2 = Poe;
+                cm.AddRef2DBList(ref r1);
+                cm.AddRef2DBList(ref r2);
+                StartTests.Click(cm.CheckBox_HighlightOnSelection);
+                Word.Application app = Globals.ThisAddIn.Application;
+                int inResult = app.ActiveDocument.Fields[1].Result.Start + 1;
+                app.OnWindowSelectionChange(inResult, inResult);
+                var collapse = Enumerable.Range(0, cm.clbDatabase.ItemsCount).ToDictionary(i => cm.clbDatabase.GetText(i), i => ((CLBItems)cm.clbDatabase.Items[i]).pHeadingCollapse);
+                Assert.Equal(0, collapse.Single(kv => kv.Key.Contains("Doe")).Value);
+                Assert.Equal(1, collapse.Single(kv => kv.Key.Contains("Poe")).Value);
+            }
+        }
+    }
+}
