@@ -11,6 +11,33 @@ namespace handyCite2007.Tests
         private const string Doe = "<MedCite><FSID>[2009 Doe] Title testing</FSID><AU1>Doe</AU1><YR>2009</YR><AUS><AU>Doe, J. A.</AU><AU>Roe, R.</AU></AUS><TI>Title testing.</TI><JN>J Test</JN><PG>123-9</PG><PMID>12345667</PMID><VO>22</VO><Notes></Notes><Head></Head></MedCite>";
         private const string Poe = "<MedCite><FSID>[2001 Poe] Other work</FSID><AU1>Poe</AU1><YR>2001</YR><AUS><AU>Poe, E.</AU></AUS><TI>Other work.</TI><JN>J Other</JN><PG>5-7</PG><PMID>11111111</PMID><VO>3</VO><Notes></Notes><Head></Head></MedCite>";
 
+        // J2 then J1: the list is saved beside the document, linked to it, and loaded again when the document is reopened
+        [Fact]
+        public void SaveAndLoadTheReferenceFile()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            System.IO.Directory.CreateDirectory(dir);
+            string file = System.IO.Path.Combine(dir, "Paper.hcd");
+            System.IO.File.WriteAllText(file, "Text.");
+            using (var host = StartTests.OpenFile(file))
+            {
+                string r = Doe;
+                host.AddIn.CiteManager.AddRef2DBList(ref r);
+                host.AddIn.CiteManager.tsbSave.PerformClick();
+                host.Close();
+            }
+            Assert.Contains("<TI>Title testing.</TI>", System.IO.File.ReadAllText(System.IO.Path.Combine(dir, "Paper.txt")));
+            Assert.StartsWith("%%property FSCiteFileName=Paper", System.IO.File.ReadAllText(file));
+            using (var host = StartTests.OpenFile(file))
+            {
+                CiteManager cm = host.AddIn.CiteManager;
+                Assert.Equal(0, cm.clbDatabase.ItemsCount);
+                cm.tsbLoad.PerformClick();
+                Assert.Equal(1, cm.clbDatabase.ItemsCount);
+                Assert.Contains("[2009 Doe] Title testing", cm.clbDatabase.GetText(0));
+            }
+        }
+
         // J13 with J12: the selected reference goes in at the caret as a field, numbered, and the bibliography is built
         [Fact]
         public void InsertCitationAtCaretBuildsBibliography()

@@ -12,6 +12,11 @@ namespace handyCite2007.Tests
         {
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".hcd");
             File.WriteAllText(file, text);
+            return OpenFile(file);
+        }
+
+        internal static WordHost.HostWindow OpenFile(string file)
+        {
             var host = new WordHost.HostWindow(file);
             host.Show();
             Application.DoEvents();
