@@ -80,5 +80,18 @@ namespace handyCite2007.Tests
                 Assert.Equal(1, collapse.Single(kv => kv.Key.Contains("Poe")).Value);
             }
         }
+
+        // J35: the selected "Text (Abbr)" becomes "Abbr" throughout, but for its first use
+        [Fact]
+        public void AbbreviationFixedThroughout()
+        {
+            using (var host = StartTests.Open("Magnetic resonance imaging (MRI) is used. Later, magnetic resonance imaging helps."))
+            {
+                Word.Application app = Globals.ThisAddIn.Application;
+                app.OnWindowSelectionChange(0, 32);
+                host.AddIn.CiteManager.btnFixOneAbbrev.PerformClick();
+                Assert.Equal("Magnetic resonance imaging (MRI) is used. Later, MRI helps.", app.ActiveDocument.Content.Text);
+            }
+        }
     }
 }
