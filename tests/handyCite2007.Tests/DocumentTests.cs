@@ -93,5 +93,23 @@ namespace handyCite2007.Tests
                 Assert.Equal("Magnetic resonance imaging (MRI) is used. Later, MRI helps.", app.ActiveDocument.Content.Text);
             }
         }
+
+        // J17: an EndNote citation field becomes a handyCite field, its reference added to the list
+        [Fact]
+        public void EndNoteFieldConverted()
+        {
+            const string en = " ADDIN EN.CITE <EndNote><Cite><Author>Doe</Author><Year>2009</Year><RecNum>1</RecNum><record><accession-num>12345667</accession-num><titles><title>Title testing</title><secondary-title>J Test</secondary-title></titles><pages>123-9</pages><volume>22</volume><contributors><authors><author>Doe, J. A.</author><author>Roe, R.</author></authors></contributors></record></Cite></EndNote>";
+            using (var host = StartTests.Open("Text {{" + en + "|>(Doe, 2009)}} more."))
+            {
+                CiteManager cm = host.AddIn.CiteManager;
+                StartTests.Click(cm.lblExcecuteImportFormat);
+                Word.Field f = Globals.ThisAddIn.Application.ActiveDocument.Fields[1];
+                Assert.StartsWith(" ADDIN FS.CITE <FSCite><MedCite><FSID>[2009 Doe] Title testing</FSID><AU1>Doe</AU1><YR>2009</YR><AUS><AU>Doe, J. A.</AU><AU>Roe, R.</AU></AUS>", f.Code.Text);
+                Assert.Contains("<PG>123-9</PG><PMID>12345667</PMID><VO>22</VO>", f.Code.Text);
+                Assert.Equal("(Doe, 2009)", f.Result.Text);
+                Assert.Equal(1, cm.clbDatabase.ItemsCount);
+                Assert.Contains("[2009 Doe] Title testing", cm.clbDatabase.GetText(0));
+            }
+        }
     }
 }
