@@ -78,6 +78,11 @@ namespace handyCite2007.Tests
                 var collapse = Enumerable.Range(0, cm.clbDatabase.ItemsCount).ToDictionary(i => cm.clbDatabase.GetText(i), i => ((CLBItems)cm.clbDatabase.Items[i]).pHeadingCollapse);
                 Assert.Equal(0, collapse.Single(kv => kv.Key.Contains("Doe")).Value);
                 Assert.Equal(1, collapse.Single(kv => kv.Key.Contains("Poe")).Value);
+
+                app.OnWindowSelectionChange(0, 0);
+                var poe = (CLBItems)cm.clbDatabase.Items[Enumerable.Range(0, cm.clbDatabase.ItemsCount).Single(i => cm.clbDatabase.GetText(i).Contains("Poe"))];
+                for (int wait = 0; wait < 50 && poe.pHeadingCollapse != 0; wait++) System.Threading.Thread.Sleep(100);
+                Assert.Equal(0, poe.pHeadingCollapse);
             }
         }
 
@@ -109,6 +114,64 @@ namespace handyCite2007.Tests
                 Assert.Equal("(Doe, 2009)", f.Result.Text);
                 Assert.Equal(1, cm.clbDatabase.ItemsCount);
                 Assert.Contains("[2009 Doe] Title testing", cm.clbDatabase.GetText(0));
+            }
+        }
+
+        // J8: a reference edited in the RefMan pane and saved replaces the record in the list and in the citation
+        [Fact]
+        public void EditedReferenceGoesBackToListAndDocument()
+        {
+            using (var host = StartTests.Open("Text {{ ADDIN FS.CITE <FSCite>" + Doe + "</FSCite>|>[1]}} more."))
+            {
+                CiteManager cm = host.AddIn.CiteManager;
+                string r = Doe;
+                cm.AddRef2DBList(ref r);
+                cm.clbDatabase.SelectedIndex = 0;
+                Globals.ThisAddIn.RefManReference = ((CLBItems)cm.clbDatabase.Items[0]).sDB;
+                host.AddIn.RefMan.rtbTI.Text = "Title changed.";
+                StartTests.Click(host.AddIn.RefMan.Label_Save);
+                Assert.Contains("Title changed", cm.clbDatabase.GetText(0));
+                Assert.Contains("<TI>Title changed.</TI>", ((CLBItems)cm.clbDatabase.Items[0]).sDB);
+                Assert.Contains("<TI>Title changed.</TI>", Globals.ThisAddIn.Application.ActiveDocument.Fields[1].Code.Text);
+            }
+        }
+
+        // J36: the document folder and its sub-folders, the files named after a reference in bold
+        [Fact]
+        public void ResourcesListSubFolders()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "References"));
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "References", "2009Doe.pdf"), "%PDF");
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "References", "Notes.pdf"), "%PDF");
+            string file = System.IO.Path.Combine(dir, "Paper.hcd");
+            System.IO.File.WriteAllText(file, "Text.");
+            using (var host = StartTests.OpenFile(file))
+            {
+                CiteManager cm = host.AddIn.CiteManager;
+                string r = Doe;
+                cm.AddRef2DBList(ref r);
+                StartTests.Click(cm.lblResourcesList);
+                TreeNode refs = cm.TreeView1.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "References");
+                Assert.Equal(new[] { "2009Doe.pdf", "Notes.pdf" }, refs.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t).ToArray());
+                Assert.True(refs.Nodes.Cast<TreeNode>().Single(n => n.Text == "2009Doe.pdf").NodeFont.Bold);
+                Assert.False(refs.Nodes.Cast<TreeNode>().Single(n => n.Text == "Notes.pdf").NodeFont?.Bold ?? false);
+            }
+        }
+
+        // J39: the settings saved to the settings file come back from it
+        [Fact]
+        public void SettingsSavedAndLoaded()
+        {
+            using (var host = StartTests.Open("Text."))
+            {
+                CiteManager cm = host.AddIn.CiteManager;
+                My.MySettingsProperty.Settings.SettingsFile = System.IO.Path.GetTempFileName();
+                string saved = My.MySettingsProperty.Settings.PubmedFormats;
+                cm.tsbSaveSettings.PerformClick();
+                My.MySettingsProperty.Settings.PubmedFormats = "changed";
+                cm.tsbLoadSettings.PerformClick();
+                Assert.Equal(saved, My.MySettingsProperty.Settings.PubmedFormats);
             }
         }
     }
