@@ -174,5 +174,43 @@ namespace handyCite2007.Tests
                 Assert.Equal(saved, My.MySettingsProperty.Settings.PubmedFormats);
             }
         }
+
+        // J15: the citations of the selected reference are highlighted in the document, the others not
+        [Fact]
+        public void CitationsOfSelectedReferenceHighlighted()
+        {
+            using (var host = StartTests.Open("A {{ ADDIN FS.CITE <FSCite>" + Doe + "</FSCite>|>[1]}} B {{ ADDIN FS.CITE <FSCite>" + Poe + "</FSCite>|>[2]}}."))
+            {
+                CiteManager cm = host.AddIn.CiteManager;
+                string r1 = Doe, r2 = Poe;
+                cm.AddRef2DBList(ref r1);
+                cm.AddRef2DBList(ref r2);
+                cm.clbDatabase.SelectedIndex = Enumerable.Range(0, cm.clbDatabase.ItemsCount).Single(i => cm.clbDatabase.GetText(i).Contains("Poe"));
+                cm.HighlightInDocumentToolStripMenuItem.PerformClick();
+                Word.Fields fields = Globals.ThisAddIn.Application.ActiveDocument.Fields;
+                Assert.Equal(Word.WdColorIndex.wdAuto, fields[1].Result.HighlightColorIndex);
+                Assert.Equal(Word.WdColorIndex.wdYellow, fields[2].Result.HighlightColorIndex);
+            }
+        }
+
+        // J19: the list sorted by first author, and by year one way and the other
+        [Fact]
+        public void ListSortedByAuthorAndYear()
+        {
+            using (var host = StartTests.Open("Text."))
+            {
+                CiteManager cm = host.AddIn.CiteManager;
+                string r1 = Poe, r2 = Doe;
+                cm.AddRef2DBList(ref r1);
+                cm.AddRef2DBList(ref r2);
+                System.Func<string> order = () => string.Join(" ", Enumerable.Range(0, 2).Select(i => cm.clbDatabase.GetText(i).Contains("Doe") ? "Doe" : "Poe"));
+                cm.tsbSortAuthor.PerformClick();
+                Assert.Equal("Doe Poe", order());
+                cm.tsbSortYear.PerformClick();
+                Assert.Equal("Poe Doe", order());
+                cm.tsbSortYearAscending.PerformClick();
+                Assert.Equal("Doe Poe", order());
+            }
+        }
     }
 }
