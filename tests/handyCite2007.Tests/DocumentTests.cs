@@ -212,5 +212,33 @@ namespace handyCite2007.Tests
                 Assert.Equal("Doe Poe", order());
             }
         }
+
+        // J11: two records of one reference merged in the MergeReference dialog: one record stays, the citations follow it
+        [Fact]
+        public void DuplicateReferencesMerged()
+        {
+            using (var host = StartTests.Open("A {{ ADDIN FS.CITE <FSCite>" + Poe + "</FSCite>|>[1]}}."))
+            {
+                CiteManager cm = host.AddIn.CiteManager;
+                string r1 = Doe, r2 = Poe;
+                cm.AddRef2DBList(ref r1);
+                cm.AddRef2DBList(ref r2);
+                int from = Enumerable.Range(0, 2).Single(i => cm.clbDatabase.GetText(i).Contains("Poe"));
+                var ok = new Timer { Interval = 200 };
+                ok.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<MergeReference>().FirstOrDefault();
+                    if (dialog == null) return;
+                    ok.Stop();
+                    dialog.rtbTI2.Text = "Title merged.";
+                    ((IButtonControl)dialog.AcceptButton).PerformClick();
+                };
+                ok.Start();
+                cm.MergeReference(from, 1 - from, false);
+                Assert.Equal(1, cm.clbDatabase.ItemsCount);
+                Assert.Contains("[2009 Doe] Title merged.", cm.clbDatabase.GetText(0));
+                Assert.Contains("<AU1>Doe</AU1>", Globals.ThisAddIn.Application.ActiveDocument.Fields[1].Code.Text);
+            }
+        }
     }
 }
