@@ -231,6 +231,8 @@ namespace handyCite2007
             // StatusStrip1
             //
             this.StatusStrip1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.StatusStrip1.AutoSize = false;
+            this.StatusStrip1.Size = new System.Drawing.Size(330, 22);
             this.StatusStrip1.Text = "StatusStrip1";
             this.StatusStrip1.Name = "StatusStrip1";
             //
