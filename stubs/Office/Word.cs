@@ -344,7 +344,14 @@ namespace Microsoft.Office.Interop.Word
         private List<Field> List() => doc.FindFields(start, end, touching).Select(f => new Field(doc, f[0])).ToList();
 
         public int Count => doc.FindFields(start, end, touching).Count;
-        public Field this[int Index] => Index >= 1 && Index <= Count ? List()[Index - 1] : throw new ArgumentOutOfRangeException(nameof(Index), "The requested member of the collection does not exist.");
+        public Field this[int Index]
+        {
+            get
+            {
+                List<Field> fields = List();
+                return Index >= 1 && Index <= fields.Count ? fields[Index - 1] : throw new ArgumentOutOfRangeException(nameof(Index), "The requested member of the collection does not exist.");
+            }
+        }
         public IEnumerator GetEnumerator() => List().GetEnumerator();
 
         // Inserts a field in place of the range's text, with the code that Type and Text give, and computes its result.

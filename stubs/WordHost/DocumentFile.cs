@@ -31,13 +31,12 @@ namespace WordHost
             {
                 if (Starts(notation, i, "{{"))
                 {
-                    data.Add(null);
                     text.Append('\x13');
                     i++;
                     if (Starts(notation, i + 1, "[["))
                     {
                         int end = notation.IndexOf("]]", i + 3, StringComparison.Ordinal);
-                        data[data.Count - 1] = Tuple.Create(text.Length - 1, notation.Substring(i + 3, end - i - 3));
+                        data.Add(Tuple.Create(text.Length - 1, notation.Substring(i + 3, end - i - 3)));
                         i = end + 1;
                     }
                 }
@@ -46,7 +45,7 @@ namespace WordHost
                 else text.Append(notation[i]);
             }
             var doc = new Document(Path.GetDirectoryName(full), Path.GetFileName(full), text.ToString());
-            foreach (var d in data) if (d != null) doc.SetFieldData(d.Item1, d.Item2);
+            foreach (var d in data) doc.SetFieldData(d.Item1, d.Item2);
             foreach (var p in props) doc.CustomDocumentProperties.Add(p[0], false, 4, p[1]);
             return doc;
         }
