@@ -427,6 +427,7 @@ namespace handyCite2007
 					StreamReader streamReader = new StreamReader(response.GetResponseStream());
 					bPubmedGreen = false;
 					string sPage = streamReader.ReadToEnd();
+					response.Close();
 					sPage = Regex.Replace(sPage, "\\r|\\n", "");
 					string sPMID = Regex.Match(sPage, pattern, RegexOptions.IgnoreCase | RegexOptions.Singleline).Groups[1].Value;
 					if (Operators.CompareString(sPMID, "", false) != 0)

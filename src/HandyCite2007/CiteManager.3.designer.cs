@@ -203,6 +203,7 @@ namespace handyCite2007
             response = request.GetResponse();
             responseReader = new System.IO.StreamReader(response.GetResponseStream());
             completeHTML = responseReader.ReadToEnd();
+            response.Close();
             sTrim(ref completeHTML);
             using (var sr = new System.IO.StreamWriter(sFullPath + "\\" + sFileName + "_abstract.html"))
             {
@@ -266,6 +267,7 @@ namespace handyCite2007
                 foreach (System.Net.Cookie tmpCookie in response.Cookies)
                     myContainer.Add(tmpCookie);
                 sText = responseReader.ReadToEnd();
+                response.Close();
                 sText = System.Text.RegularExpressions.Regex.Replace(sText, @"\n      ", " ");
                 if (Operators.CompareString(sRegex, "", false) != 0)
                     sURL = System.Text.RegularExpressions.Regex.Match(sText, sRegex, System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline).Groups[1].Value;
@@ -319,6 +321,7 @@ namespace handyCite2007
                 {
                     returnValue = false;
                 }
+                response.Close();
             }
             catch (Exception ex)
             {

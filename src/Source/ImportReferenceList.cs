@@ -295,6 +295,7 @@ namespace handyCite2007
                     System.IO.StreamReader mystream = new System.IO.StreamReader(wResponse.GetResponseStream());
                     bPubmedGreen = false;
                     sResponseFromServer = mystream.ReadToEnd();
+                    wResponse.Close();
                 }
                 catch (Exception)
                 {

@@ -289,6 +289,7 @@ namespace handyCite2007
                     StreamReader sr = new StreamReader(myResponse.GetResponseStream());
                     bPubmedGreen = false;
                     myText = sr.ReadToEnd();
+                    myResponse.Close();
                 }
                 catch (Exception ex)
                 {

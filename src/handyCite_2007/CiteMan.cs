@@ -125,6 +125,7 @@ namespace handyCite2007
                         WebResponse resp = wr.GetResponse();
                         var sr = new StreamReader(resp.GetResponseStream());
                         sText = sr.ReadToEnd();
+                        resp.Close();
                         sTrim(ref sText);
                         sZoom(ref sText);
                         WebBrowser1.DocumentText = sText;

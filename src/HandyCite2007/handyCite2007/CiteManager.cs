@@ -61,6 +61,7 @@ namespace handyCite2007
                     srInput2 = new System.IO.StreamReader(webResponse2.GetResponseStream());
                     bPubmedGreen = false;
                     strReceivedContent_Stringtxt2 = srInput2.ReadToEnd();
+                    webResponse2.Close();
                 } catch (Exception ex) {
                     string sMsg = "Prolem retreiving pubmed, try increasing Web Timeout in Options";
                     MyMsg(ref sMsg, 3);

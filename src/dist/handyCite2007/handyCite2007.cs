@@ -187,6 +187,7 @@ namespace handyCite2007
           sMsg = "Problem checking version update";
           MyMsg(ref sMsg, 3);
         }
+        objResponse.Close();
       }
       catch (Exception ex)
       {
@@ -289,7 +290,9 @@ namespace handyCite2007
 
         argme = null;
 
-        smtpServer = new System.Net.Mail.SmtpClient("smtp.1and1.com");
+        string[] sSmtpServer = My.MySettingsProperty.Settings.SmtpServer.Split(':');
+        smtpServer = new System.Net.Mail.SmtpClient(sSmtpServer[0]);
+        if (sSmtpServer.Length > 1) smtpServer.Port = int.Parse(sSmtpServer[1]);
 				smtpServer.Credentials = new System.Net.NetworkCredential("to@vendor.example", "<SMTP_PASSWORD>");
 				smtpServer.Send(mailMsg);
         sMsg = "email sent";

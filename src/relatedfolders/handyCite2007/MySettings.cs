@@ -138,5 +138,18 @@ namespace handyCite2007 {
                 this["Email"] = value;
             }
         }
+        
+        // the support mail's server, as host or host:port
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("smtp.1and1.com")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string SmtpServer {
+            get {
+                return ((string)(this["SmtpServer"]));
+            }
+            set {
+                this["SmtpServer"] = value;
+            }
+        }
     }
 }

@@ -153,6 +153,7 @@ namespace handyCite2007
                     oMyStream = new StreamReader(oWebResponse.GetResponseStream());
                     bPubmedGreen = false;
                     sWebTitle = oMyStream.ReadToEnd();
+                    oWebResponse.Close();
                 }
                 catch (Exception ex)
                 {
