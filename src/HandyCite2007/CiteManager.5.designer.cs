@@ -2,6 +2,78 @@ namespace handyCite2007
 {
 	public partial class CiteManager
 	{
+		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem_CollapseThis;
+		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_CollapseThis
+		{
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get
+			{
+				return _ToolStripMenuItem_CollapseThis;
+			}
+			[System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				System.EventHandler _ToolStripMenuItem_CollapseThis_ClickEventHandler = this.ToolStripMenuItem_CollapseThis_Click;
+				if (_ToolStripMenuItem_CollapseThis != null)
+				{
+					_ToolStripMenuItem_CollapseThis.Click -= _ToolStripMenuItem_CollapseThis_ClickEventHandler;
+				}
+
+				_ToolStripMenuItem_CollapseThis = value;
+				if (_ToolStripMenuItem_CollapseThis != null)
+				{
+					_ToolStripMenuItem_CollapseThis.Click += _ToolStripMenuItem_CollapseThis_ClickEventHandler;
+				}
+			}
+		}
+		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem_UncollapseThis;
+		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_UncollapseThis
+		{
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get
+			{
+				return _ToolStripMenuItem_UncollapseThis;
+			}
+			[System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				System.EventHandler _ToolStripMenuItem_UncollapseThis_ClickEventHandler = this.ToolStripMenuItem_UncollapseThis_Click;
+				if (_ToolStripMenuItem_UncollapseThis != null)
+				{
+					_ToolStripMenuItem_UncollapseThis.Click -= _ToolStripMenuItem_UncollapseThis_ClickEventHandler;
+				}
+
+				_ToolStripMenuItem_UncollapseThis = value;
+				if (_ToolStripMenuItem_UncollapseThis != null)
+				{
+					_ToolStripMenuItem_UncollapseThis.Click += _ToolStripMenuItem_UncollapseThis_ClickEventHandler;
+				}
+			}
+		}
+		private System.Windows.Forms.ToolStripMenuItem _DocumentSelectionInDatabaseToolStripMenuItem;
+		internal virtual System.Windows.Forms.ToolStripMenuItem DocumentSelectionInDatabaseToolStripMenuItem
+		{
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get
+			{
+				return _DocumentSelectionInDatabaseToolStripMenuItem;
+			}
+			[System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				System.EventHandler _DocumentSelectionInDatabaseToolStripMenuItem_ClickEventHandler = this.DocumentSelectionInDatabaseToolStripMenuItem_Click;
+				if (_DocumentSelectionInDatabaseToolStripMenuItem != null)
+				{
+					_DocumentSelectionInDatabaseToolStripMenuItem.Click -= _DocumentSelectionInDatabaseToolStripMenuItem_ClickEventHandler;
+				}
+
+				_DocumentSelectionInDatabaseToolStripMenuItem = value;
+				if (_DocumentSelectionInDatabaseToolStripMenuItem != null)
+				{
+					_DocumentSelectionInDatabaseToolStripMenuItem.Click += _DocumentSelectionInDatabaseToolStripMenuItem_ClickEventHandler;
+				}
+			}
+		}
 		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_UncollapseAll
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]

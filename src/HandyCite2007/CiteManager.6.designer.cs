@@ -175,6 +175,9 @@ namespace handyCite2007
             this.ToolStripMenuItem_CollapseAllButThis = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem_CollapseAll = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem_UncollapseAll = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolStripMenuItem_CollapseThis = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolStripMenuItem_UncollapseThis = new System.Windows.Forms.ToolStripMenuItem();
+            this.DocumentSelectionInDatabaseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
             this.ToolStripTextBox_HeadingName = new System.Windows.Forms.ToolStripTextBox();
             this.ToolStripMenuItem_RenameHeading = new System.Windows.Forms.ToolStripMenuItem();
@@ -381,7 +384,7 @@ namespace handyCite2007
             this.tsbSortYear.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSortYear.Image = global::handyCite2007.My.Resources.Resources.IconSortYearDown24;
             this.tsbSortYear.Text = "Yr";
-            this.tsbSortYear.ToolTipText = "Sort by year, newest first";
+            this.tsbSortYear.ToolTipText = "Sort by year, oldest first";
             this.tsbSortYear.Name = "tsbSortYear";
             //
             // tsbSortYearAscending
@@ -389,7 +392,7 @@ namespace handyCite2007
             this.tsbSortYearAscending.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSortYearAscending.Image = global::handyCite2007.My.Resources.Resources.IconSortYearUp24;
             this.tsbSortYearAscending.Text = "Yr+";
-            this.tsbSortYearAscending.ToolTipText = "Sort by year, oldest first";
+            this.tsbSortYearAscending.ToolTipText = "Sort by year, newest first";
             this.tsbSortYearAscending.Name = "tsbSortYearAscending";
             //
             // tsbHeadings
@@ -490,6 +493,12 @@ namespace handyCite2007
             this.clbDatabase.AllowDrop = true;
             this.clbDatabase.BackColor = System.Drawing.Color.White;
             this.clbDatabase.Name = "clbDatabase";
+            this.clbDatabase.HeadingFont = new System.Drawing.Font(this.clbDatabase.Font, System.Drawing.FontStyle.Bold);
+            this.clbDatabase.CollapsedHeadingFont = new System.Drawing.Font(this.clbDatabase.Font, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
+            this.clbDatabase.ToCollapseIcon = My.Resources.Resources.ToCollapse12;
+            this.clbDatabase.ToUnCollapseIcon = My.Resources.Resources.ToUnCollapse12;
+            this.clbDatabase.PDFIcon = My.Resources.Resources.PDF12;
+            this.clbDatabase.PMIDIcon = My.Resources.Resources.PMID12;
             //
             // TableLayoutPanel_Tools
             //
@@ -1078,7 +1087,7 @@ namespace handyCite2007
             //
             // CLBdatabaseMenu
             //
-            this.CLBdatabaseMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.InsertInDocumentToolStripMenuItem, this.HighlightInDocumentToolStripMenuItem, this.CopyPDFPath, this.ToolStripSeparator1, this.SelectToMergeToolStripMenuItem, this.MergeWithSelectionToolStripMenuItem, this.MoveSelectedHereToolStripMenuItem, this.DeleteReferenceToolStripMenuItem, this.ToolStripSeparator2, this.StartCheckingPDFToolStripMenuItem, this.CheckMarksToolStripMenuItem, this.DatabaseToolStripMenuItem, this.LinesToolStripMenuItem, this.ToolStripSeparator3, this.LookInGoogleScholarToolStripMenuItem});
+            this.CLBdatabaseMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.InsertInDocumentToolStripMenuItem, this.HighlightInDocumentToolStripMenuItem, this.DocumentSelectionInDatabaseToolStripMenuItem, this.CopyPDFPath, this.ToolStripSeparator1, this.SelectToMergeToolStripMenuItem, this.MergeWithSelectionToolStripMenuItem, this.MoveSelectedHereToolStripMenuItem, this.DeleteReferenceToolStripMenuItem, this.ToolStripSeparator2, this.StartCheckingPDFToolStripMenuItem, this.CheckMarksToolStripMenuItem, this.DatabaseToolStripMenuItem, this.LinesToolStripMenuItem, this.ToolStripSeparator3, this.LookInGoogleScholarToolStripMenuItem});
             this.CLBdatabaseMenu.Name = "CLBdatabaseMenu";
             //
             // InsertInDocumentToolStripMenuItem
@@ -1117,7 +1126,7 @@ namespace handyCite2007
             //
             // DeleteReferenceToolStripMenuItem
             //
-            this.DeleteReferenceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.FromThisListToolStripMenuItem, this.FromDocumentToolStripMenuItem, this.FromBothToolStripMenuItem});
+            this.DeleteReferenceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.FromThisListToolStripMenuItem, this.FromDocumentToolStripMenuItem, this.FromBothToolStripMenuItem, this.SelectedFromDocumentSelectionToolStripMenuItem});
             this.DeleteReferenceToolStripMenuItem.Text = "Delete reference";
             this.DeleteReferenceToolStripMenuItem.Name = "DeleteReferenceToolStripMenuItem";
             //
@@ -1132,7 +1141,7 @@ namespace handyCite2007
             //
             // CheckMarksToolStripMenuItem
             //
-            this.CheckMarksToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.AllToolStripMenuItem, this.NoneToolStripMenuItem, this.ClearSelectionToolStripMenuItem, this.ShowOnlySelectedToolStripMenuItem, this.SelectedFromDocumentSelectionToolStripMenuItem, this.ListOnlyToolStripMenuItem, this.DocumentOnlyToolStripMenuItem, this.BothToolStripMenuItem, this.CheckAllToolStripMenuItem, this.CheckToolStripMenuItem, this.StopCheckingToolStripMenuItem});
+            this.CheckMarksToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.AllToolStripMenuItem, this.NoneToolStripMenuItem, this.ClearSelectionToolStripMenuItem, this.ShowOnlySelectedToolStripMenuItem, this.ListOnlyToolStripMenuItem, this.DocumentOnlyToolStripMenuItem, this.BothToolStripMenuItem, this.CheckAllToolStripMenuItem, this.CheckToolStripMenuItem, this.StopCheckingToolStripMenuItem});
             this.CheckMarksToolStripMenuItem.Text = "Selection";
             this.CheckMarksToolStripMenuItem.Name = "CheckMarksToolStripMenuItem";
             //
@@ -1366,7 +1375,7 @@ namespace handyCite2007
             //
             // ContextMenuStrip_Headings
             //
-            this.ContextMenuStrip_Headings.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.ToolStripMenuItem_SelectThisHeading, this.ToolStripMenuItem_CollapseAllButThis, this.ToolStripMenuItem_CollapseAll, this.ToolStripMenuItem_UncollapseAll, this.ToolStripSeparator7, this.ToolStripTextBox_HeadingName, this.ToolStripMenuItem_RenameHeading, this.ToolStripSeparator4, this.UpdateReferenceFromPubmedToolStripMenuItem});
+            this.ContextMenuStrip_Headings.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.ToolStripMenuItem_SelectThisHeading, this.ToolStripMenuItem_CollapseAllButThis, this.ToolStripMenuItem_CollapseThis, this.ToolStripMenuItem_UncollapseThis, this.ToolStripMenuItem_CollapseAll, this.ToolStripMenuItem_UncollapseAll, this.ToolStripSeparator7, this.ToolStripTextBox_HeadingName, this.ToolStripMenuItem_RenameHeading, this.ToolStripSeparator4, this.UpdateReferenceFromPubmedToolStripMenuItem});
             this.ContextMenuStrip_Headings.Name = "ContextMenuStrip_Headings";
             //
             // ToolStripMenuItem_SelectThisHeading
@@ -1388,6 +1397,21 @@ namespace handyCite2007
             //
             this.ToolStripMenuItem_UncollapseAll.Text = "Expand all";
             this.ToolStripMenuItem_UncollapseAll.Name = "ToolStripMenuItem_UncollapseAll";
+            //
+            // ToolStripMenuItem_CollapseThis
+            //
+            this.ToolStripMenuItem_CollapseThis.Text = "Collapse this";
+            this.ToolStripMenuItem_CollapseThis.Name = "ToolStripMenuItem_CollapseThis";
+            //
+            // ToolStripMenuItem_UncollapseThis
+            //
+            this.ToolStripMenuItem_UncollapseThis.Text = "Expand this";
+            this.ToolStripMenuItem_UncollapseThis.Name = "ToolStripMenuItem_UncollapseThis";
+            //
+            // DocumentSelectionInDatabaseToolStripMenuItem
+            //
+            this.DocumentSelectionInDatabaseToolStripMenuItem.Text = "Show the references of the document selection";
+            this.DocumentSelectionInDatabaseToolStripMenuItem.Name = "DocumentSelectionInDatabaseToolStripMenuItem";
             //
             // ToolStripSeparator7
             //

@@ -458,7 +458,7 @@ namespace handyCite2007
             this.tsbSortYear.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSortYear.Image = global::handyCite2007.My.Resources.Resources.IconSortYearDown24;
             this.tsbSortYear.Text = "Yr";
-            this.tsbSortYear.ToolTipText = "Sort by year, newest first";
+            this.tsbSortYear.ToolTipText = "Sort by year, oldest first";
             this.tsbSortYear.Name = "tsbSortYear";
             //
             // tsbSortYearAscending
@@ -466,7 +466,7 @@ namespace handyCite2007
             this.tsbSortYearAscending.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbSortYearAscending.Image = global::handyCite2007.My.Resources.Resources.IconSortYearUp24;
             this.tsbSortYearAscending.Text = "Yr+";
-            this.tsbSortYearAscending.ToolTipText = "Sort by year, oldest first";
+            this.tsbSortYearAscending.ToolTipText = "Sort by year, newest first";
             this.tsbSortYearAscending.Name = "tsbSortYearAscending";
             //
             // tsbRefresh
@@ -508,6 +508,12 @@ namespace handyCite2007
             this.clbdatabase.AllowDrop = true;
             this.clbdatabase.BackColor = System.Drawing.Color.White;
             this.clbdatabase.Name = "clbdatabase";
+            this.clbdatabase.HeadingFont = new System.Drawing.Font(this.clbdatabase.Font, System.Drawing.FontStyle.Bold);
+            this.clbdatabase.CollapsedHeadingFont = new System.Drawing.Font(this.clbdatabase.Font, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
+            this.clbdatabase.ToCollapseIcon = My.Resources.Resources.ToCollapse12;
+            this.clbdatabase.ToUnCollapseIcon = My.Resources.Resources.ToUnCollapse12;
+            this.clbdatabase.PDFIcon = My.Resources.Resources.PDF12;
+            this.clbdatabase.PMIDIcon = My.Resources.Resources.PMID12;
             //
             // TableLayoutPanelPubmedFormat
             //

@@ -182,6 +182,9 @@ namespace handyCite2007
                         MySettingsProperty.Settings[sLine.Substring(0, nTab)] = sLine.Substring(nTab + 1);
                 }
                 MySettingsProperty.Settings.Save();
+                ebWebReqTimeOut.Text = MySettingsProperty.Settings.WebTimeOut;
+                tbPDFDLTimeOut.Text = MySettingsProperty.Settings.PDFDownloadTimeOut;
+                tb_oTool.Text = MySettingsProperty.Settings.oTool;
                 string sMsg = "Settings loaded from " + MySettingsProperty.Settings.SettingsFile;
                 MyMsg(ref sMsg, 3);
             }

@@ -83,7 +83,7 @@ namespace handyCite2007
                     {
                         this.labels.Add(ctrl.Controls[i]);
                         ctrl.Controls[i].Hide();
-                        if (!string.Equals(ctrl.GetType().Name, "CustomPanel"))
+                        if (ctrl != this && !string.Equals(ctrl.GetType().Name, "CustomPanel"))
                             ctrl.Hide();
                     }
                     else if (ctrl.Controls[i].Controls.Count > 0)

@@ -89,7 +89,7 @@ namespace handyCite2007
 							if (!Information.IsNothing(fCode.Code.Text))
 							{
 								fCode.Code.Text = Regex.Replace(fCode.Code.Text, "<Head>" + Regex.Escape(sTag) + "</Head>", "<Head>" + ToolStripTextBox_HeadingName.Text + "</Head>");
-								if (Operators.CompareString(sTag, "Other", false) == 0)
+								if (Operators.CompareString(sTag, "Unclassified", false) == 0)
 									fCode.Code.Text = Regex.Replace(fCode.Code.Text, "<Head></Head>", "<Head>" + ToolStripTextBox_HeadingName.Text + "</Head>");
 							}
 						}

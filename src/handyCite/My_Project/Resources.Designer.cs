@@ -938,5 +938,33 @@ namespace handyCite2007.My.Resources {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        internal static System.Drawing.Icon ToCollapse12 {
+            get {
+                object obj = ResourceManager.GetObject("ToCollapse12", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Icon ToUnCollapse12 {
+            get {
+                object obj = ResourceManager.GetObject("ToUnCollapse12", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Icon PDF12 {
+            get {
+                object obj = ResourceManager.GetObject("PDF12", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Icon PMID12 {
+            get {
+                object obj = ResourceManager.GetObject("PMID12", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
     }
 }

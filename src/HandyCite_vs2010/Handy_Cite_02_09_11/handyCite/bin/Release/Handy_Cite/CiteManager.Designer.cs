@@ -425,7 +425,7 @@ namespace handyCite2007
                         var app = Globals.ThisAddIn.Application;
                         var oDoc = app.ActiveDocument;
                         string fn;
-                        fn = Regex.Match(xOF.FileName, @".*\\(.*)\..*").Groups[1].Value;
+                        fn = Regex.Match(xOF.FileName, @".*[\\/](.*)\..*").Groups[1].Value;
 
                         try
                         {
