@@ -2,6 +2,10 @@ namespace handyCite2007
 {
     public partial class CiteManager
     {
+        // the lists' heading fonts, made once: fonts left to the finalizer thread upset libgdiplus under Mono
+        internal static readonly System.Drawing.Font HeadingFontBold = new System.Drawing.Font(System.Windows.Forms.Control.DefaultFont, System.Drawing.FontStyle.Bold);
+        internal static readonly System.Drawing.Font HeadingFontBoldItalic = new System.Drawing.Font(System.Windows.Forms.Control.DefaultFont, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
+
         //Required by the Windows Form Designer
         //It can be modified using the Windows Form Designer.
         [System.Diagnostics.DebuggerStepThrough()]
@@ -171,6 +175,7 @@ namespace handyCite2007
             this.File_ToolStripMenuItem_CopyPDFPath = new System.Windows.Forms.ToolStripMenuItem();
             this.DelinkLinkedFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ContextMenuStrip_Headings = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.components.Add(this.ContextMenuStrip_Headings);   // Mono's ContextMenuStrip(IContainer) does not add itself; its text box must be disposed with the pane
             this.ToolStripMenuItem_SelectThisHeading = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem_CollapseAllButThis = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem_CollapseAll = new System.Windows.Forms.ToolStripMenuItem();
@@ -489,12 +494,11 @@ namespace handyCite2007
             // clbDatabase
             //
             this.clbDatabase.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.clbDatabase.ContextMenuStrip = this.CLBdatabaseMenu;
             this.clbDatabase.AllowDrop = true;
             this.clbDatabase.BackColor = System.Drawing.Color.White;
             this.clbDatabase.Name = "clbDatabase";
-            this.clbDatabase.HeadingFont = new System.Drawing.Font(this.clbDatabase.Font, System.Drawing.FontStyle.Bold);
-            this.clbDatabase.CollapsedHeadingFont = new System.Drawing.Font(this.clbDatabase.Font, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
+            this.clbDatabase.HeadingFont = HeadingFontBold;
+            this.clbDatabase.CollapsedHeadingFont = HeadingFontBoldItalic;
             this.clbDatabase.ToCollapseIcon = My.Resources.Resources.ToCollapse12;
             this.clbDatabase.ToUnCollapseIcon = My.Resources.Resources.ToUnCollapse12;
             this.clbDatabase.PDFIcon = My.Resources.Resources.PDF12;

@@ -86,6 +86,7 @@ namespace handyCite2007
             this.InBrowserToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.InTaskpaneToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ContextMenuStrip_PubmedSearch = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.components.Add(this.ContextMenuStrip_PubmedSearch);   // Mono's ContextMenuStrip(IContainer) does not add itself; its text box must be disposed with the pane
             this.ToolStripMenuItem_Find20 = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem_Find50 = new System.Windows.Forms.ToolStripMenuItem();
             this.PasteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -508,8 +509,8 @@ namespace handyCite2007
             this.clbdatabase.AllowDrop = true;
             this.clbdatabase.BackColor = System.Drawing.Color.White;
             this.clbdatabase.Name = "clbdatabase";
-            this.clbdatabase.HeadingFont = new System.Drawing.Font(this.clbdatabase.Font, System.Drawing.FontStyle.Bold);
-            this.clbdatabase.CollapsedHeadingFont = new System.Drawing.Font(this.clbdatabase.Font, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
+            this.clbdatabase.HeadingFont = CiteManager.HeadingFontBold;
+            this.clbdatabase.CollapsedHeadingFont = CiteManager.HeadingFontBoldItalic;
             this.clbdatabase.ToCollapseIcon = My.Resources.Resources.ToCollapse12;
             this.clbdatabase.ToUnCollapseIcon = My.Resources.Resources.ToUnCollapse12;
             this.clbdatabase.PDFIcon = My.Resources.Resources.PDF12;

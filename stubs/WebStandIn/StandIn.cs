@@ -56,24 +56,29 @@ namespace WebStandIn
             new Thread(() => Accept(smtp, ServeSmtp)) { IsBackground = true }.Start();
         }
 
+        private readonly List<TcpClient> clients = new List<TcpClient>();
+
         public void Dispose()
         {
             http.Stop();
             smtp.Stop();
+            lock (clients) foreach (TcpClient c in clients) c.Close();
         }
 
-        private static void Accept(TcpListener listener, Action<TcpClient> serve)
+        private void Accept(TcpListener listener, Action<TcpClient> serve)
         {
             while (true)
             {
                 TcpClient client;
                 try { client = listener.AcceptTcpClient(); }
                 catch (Exception) { return; }
-                ThreadPool.QueueUserWorkItem(_ =>
+                lock (clients) clients.Add(client);
+                new Thread(() =>
                 {
                     try { using (client) serve(client); }
                     catch (Exception) { }   // a client gone
-                });
+                    lock (clients) clients.Remove(client);
+                }) { IsBackground = true }.Start();
             }
         }
 

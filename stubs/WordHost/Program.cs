@@ -20,6 +20,7 @@ namespace WordHost
         private readonly TableLayoutPanel layout = new TableLayoutPanel();
         private List<int> viewToDoc = new List<int>();
         private bool rendering, renderPending;
+        private static readonly Font ViewFont = new Font(FontFamily.GenericSerif, 11f);   // one font for all windows: libgdiplus is not safe with fonts freed by the finalizer
 
         public HostWindow(string file)
         {
@@ -32,7 +33,7 @@ namespace WordHost
             view.ReadOnly = true;
             view.HideSelection = false;
             view.BackColor = Color.White;
-            view.Font = new Font(FontFamily.GenericSerif, 11f);
+            view.Font = ViewFont;
             view.Dock = DockStyle.Fill;
             view.SelectionChanged += (s, e) => { if (!rendering) ReportSelection(); };
             layout.Dock = DockStyle.Fill;

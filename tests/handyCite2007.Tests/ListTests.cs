@@ -37,7 +37,6 @@ namespace handyCite2007.Tests
                 cm.AddRef2DBList(ref r2);
                 cm.tsbHeadings.PerformClick();
                 Press(cm.clbDatabase, Row(cm, "Trials"), MouseButtons.Right);
-                cm.ContextMenuStrip_Headings.Close();
                 cm.ToolStripMenuItem_CollapseThis.PerformClick();
                 var items = cm.clbDatabase.Items.Cast<CLBItems>().ToArray();
                 Assert.Equal(1, items[Row(cm, "[2001 Poe]")].pHeadingCollapse);
@@ -57,7 +56,6 @@ namespace handyCite2007.Tests
                 cm.AddRef2DBList(ref r2);
                 cm.tsbHeadings.PerformClick();
                 Press(cm.clbDatabase, Row(cm, "Unclassified"), MouseButtons.Right);
-                cm.ContextMenuStrip_Headings.Close();
                 cm.ToolStripTextBox_HeadingName.Text = "Reviews";
                 cm.ToolStripMenuItem_RenameHeading.PerformClick();
                 Assert.Contains("<Head>Reviews</Head>", ((CLBItems)cm.clbDatabase.Items[Row(cm, "[2009 Doe]")]).sDB);

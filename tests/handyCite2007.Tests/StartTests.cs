@@ -17,6 +17,9 @@ namespace handyCite2007.Tests
 
         internal static WordHost.HostWindow OpenFile(string file)
         {
+            // the last test's controls finalized now, not beside this one's drawing (libgdiplus frees fonts unsafely)
+            System.GC.Collect();
+            System.GC.WaitForPendingFinalizers();
             var host = new WordHost.HostWindow(file);
             host.Show();
             Application.DoEvents();

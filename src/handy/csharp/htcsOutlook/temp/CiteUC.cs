@@ -280,7 +280,7 @@ namespace handyCite2007
                                                 if (InTextCitationFormat == "N")
                                                 {
 
-                                                    if (sMergedName != "")
+                                                    if (Operators.CompareString(sMergedName, "", false) != 0)
                                                         //
                                                         // Already existing reference (A duplicate reference)
                                                         //
@@ -302,7 +302,7 @@ namespace handyCite2007
                                                 }
                                                 else
                                                 {
-                                                    if (sMergedName != "")
+                                                    if (Operators.CompareString(sMergedName, "", false) != 0)
                                                         //
                                                         // Already existing reference (A duplicate reference)
                                                         //
