@@ -688,7 +688,17 @@ namespace handyCite2007
 			[System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
+				System.EventHandler _HighlightSelectedToolStripMenuItem_ClickEventHandler = this.HighlightInDocumentToolStripMenuItem_Click;
+				if (_HighlightSelectedToolStripMenuItem != null)
+				{
+					_HighlightSelectedToolStripMenuItem.Click -= _HighlightSelectedToolStripMenuItem_ClickEventHandler;
+				}
+
 				_HighlightSelectedToolStripMenuItem = value;
+				if (_HighlightSelectedToolStripMenuItem != null)
+				{
+					_HighlightSelectedToolStripMenuItem.Click += _HighlightSelectedToolStripMenuItem_ClickEventHandler;
+				}
 			}
 		}
 		internal virtual System.Windows.Forms.ToolStripMenuItem RemoveHighlightToolStripMenuItem
@@ -701,7 +711,17 @@ namespace handyCite2007
 			[System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
+				System.EventHandler _RemoveHighlightToolStripMenuItem_ClickEventHandler = this.DocumentOnlyToolStripMenuItem_Click;
+				if (_RemoveHighlightToolStripMenuItem != null)
+				{
+					_RemoveHighlightToolStripMenuItem.Click -= _RemoveHighlightToolStripMenuItem_ClickEventHandler;
+				}
+
 				_RemoveHighlightToolStripMenuItem = value;
+				if (_RemoveHighlightToolStripMenuItem != null)
+				{
+					_RemoveHighlightToolStripMenuItem.Click += _RemoveHighlightToolStripMenuItem_ClickEventHandler;
+				}
 			}
 		}
 		internal virtual System.Windows.Forms.ToolStripMenuItem YellowToolStripMenuItem

@@ -35,7 +35,7 @@ namespace handyCite2007
                             string sID = System.Text.RegularExpressions.Regex.Match(((CLBItems)clbDatabase.Items[nIndex]).sDB, "<AU1>(.*)</AU1>").Groups[1].Value;
                             sYR = System.Text.RegularExpressions.Regex.Match(((CLBItems)clbDatabase.Items[nIndex]).sDB, "<YR>(.*)</YR>").Groups[1].Value;
                             sTI = System.Text.RegularExpressions.Regex.Match(((CLBItems)clbDatabase.Items[nIndex]).sDB, "<TI>(.*)</TI>").Groups[1].Value;
-                            UpdateReferenceInDocumentAUTIYR(sID, sYR, sTI, itemFromIndex, Globals.ThisAddIn.Application.ActiveDocument.TrackRevisions);
+                            UpdateReferenceInDocumentAUTIYR(sID, sYR, sTI, nIndex, Globals.ThisAddIn.Application.ActiveDocument.TrackRevisions);
                             clbDatabase.Items.Insert(nItemRightClick, clbDatabase.Items[nIndex]);
                             if (nIndex > nItemRightClick)
                             {

@@ -311,7 +311,8 @@ namespace Microsoft.Office.Interop.Word
 
         public Range Code { get { int[] f = Where(); return new Range(doc, f[0] + 1, f[1] < 0 ? f[2] : f[1]); } }
         public Range Result { get { int[] f = Where(); return new Range(doc, f[1] < 0 ? f[2] : f[1] + 1, f[2]); } }
-        public string Data => mark.Data ?? "";
+        // as Word gives it: the data's bytes (the UTF-8 of the notation's text, a blank making their count even) two to a character
+        public string Data => mark.Data == null ? "" : System.Text.Encoding.Unicode.GetString(System.Text.Encoding.UTF8.GetBytes(System.Text.Encoding.UTF8.GetByteCount(mark.Data) % 2 == 0 ? mark.Data : mark.Data + " "));
         public bool ShowCodes { get => mark.ShowCodes; set { mark.ShowCodes = value; doc.Application?.ScreenRefresh(); } }
 
         public void Delete()

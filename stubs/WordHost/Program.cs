@@ -120,6 +120,7 @@ namespace WordHost
                 while (end < map.Count - 1 && doc.HighlightAt(map[end]) == h) end++;
                 view.Select(v, end - v);
                 view.SelectionBackColor = h == Word.WdColorIndex.wdYellow ? Color.Yellow : Color.LightGreen;
+                view.SelectionColor = h == Word.WdColorIndex.wdYellow ? Color.DarkOrange : Color.Green;   // Mono's RichTextBox shows no back colour
                 v = end - 1;
             }
             int caret = viewToDoc.FindIndex(p => p >= app.Selection.Start);

@@ -47,7 +47,7 @@ namespace handyCite2007
                 }
 
                 nSelectedIndex = cmbCitationFormat.SelectedIndex;
-                rtbExample.Rtf = "{\\rtf1\\ansi\\plain" + FormattedRef() + "}";
+                rtbExample.Rtf = "{\\rtf1\\ansi\\plain " + FormattedRef() + "}";
             }
         }
 
@@ -142,7 +142,7 @@ namespace handyCite2007
 
         private void tbCitationFormat_TextChanged(object sender, EventArgs e)
         {
-            rtbExample.Rtf = "{\\rtf1\\ansi\\plain" + FormattedRef() + "}";
+            rtbExample.Rtf = "{\\rtf1\\ansi\\plain " + FormattedRef() + "}";
         }
 
 

@@ -605,7 +605,6 @@ namespace handyCite2007
                         try
                         {
                             InsertFieldText += ((CLBItems)clbDatabase.Items[i]).sDB;
-                            InsertFieldText += "</FSCite>";
 
                             if ((!bUpdateWhenInsertingRef))
                             {
@@ -655,6 +654,7 @@ namespace handyCite2007
                     }
 
                 }
+                InsertFieldText += "</FSCite>";
 
                 //
                 // Add a generic FS Cite field

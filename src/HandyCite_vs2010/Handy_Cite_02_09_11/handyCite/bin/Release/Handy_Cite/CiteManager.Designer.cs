@@ -68,7 +68,7 @@ namespace handyCite2007
                                     if ((Strings.InStr(strCode, "<FSID>", Microsoft.VisualBasic.CompareMethod.Binary) & -(!(strRef == "") ? 1 : 0)) != 0)
                                     {
                                         if (Strings.InStr(strCode, strRef, Microsoft.VisualBasic.CompareMethod.Binary) != 0)
-                                            fld.Result.HighlightColorIndex = Microsoft.Office.Interop.Word.WdColorIndex.wdYellow;
+                                            fld.Result.HighlightColorIndex = clrHighlight;
                                     }
                                     else
                                     {
@@ -88,7 +88,7 @@ namespace handyCite2007
                                                     string TITLEf = Regex.Match(ss, "<TI>(.*)</TI>").Groups[1].Value;
                                                     if ((YEARf ?? "") == (year ?? "") & (AU1f ?? "") == (au1 ?? "") & (TITLEf ?? "") == (title ?? ""))
                                                     {
-                                                        fld.Result.HighlightColorIndex = Microsoft.Office.Interop.Word.WdColorIndex.wdYellow;
+                                                        fld.Result.HighlightColorIndex = clrHighlight;
                                                         break;
                                                     }
                                                 }
@@ -356,7 +356,7 @@ namespace handyCite2007
                         {
                             if (ss != "")
                             {
-                                string s = "<MedCite" + ss;
+                                string s = "<MedCite" + Regex.Replace(ss, "</FSCite>", "");
                                 string au1 = Regex.Match(s, "<AU1>(.*)</AU1>").Groups[1].Value;
                                 GetLastName(ref au1);
                                 string year = Regex.Match(s, "<YR>(.*)</YR>").Groups[1].Value;
