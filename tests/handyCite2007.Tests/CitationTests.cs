@@ -29,18 +29,13 @@ namespace handyCite2007.Tests
             }
         }
 
-        private static int Row(CiteManager cm, string text)
-        {
-            return Enumerable.Range(0, cm.clbDatabase.ItemsCount).Single(i => cm.clbDatabase.GetText(i).Contains(text));
-        }
-
         private static void Select(CiteManager cm, params string[] texts)
         {
             foreach (string t in texts)
             {
-                var item = (CLBItems)cm.clbDatabase.Items[Row(cm, t)];
+                var item = (CLBItems)cm.clbDatabase.Items[ListTests.Row(cm, t)];
                 item.pHighlight = 7;
-                cm.clbDatabase.nSelectedList.Add(Row(cm, t));
+                cm.clbDatabase.nSelectedList.Add(ListTests.Row(cm, t));
                 cm.clbDatabase.nSelectedCount++;
             }
         }
@@ -65,7 +60,7 @@ namespace handyCite2007.Tests
             {
                 CiteManager cm = List(host, Doe, Poe);
                 typeof(CiteManager).GetField("bUpdateWhenInsertingRef", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public).SetValue(cm, false);
-                cm.clbDatabase.SelectedIndex = Row(cm, "Doe");
+                cm.clbDatabase.SelectedIndex = ListTests.Row(cm, "Doe");
                 Select(cm, "Poe");
                 Globals.ThisAddIn.Application.OnWindowSelectionChange(4, 4);
                 cm.InsertInDocumentToolStripMenuItem.PerformClick();
@@ -82,7 +77,7 @@ namespace handyCite2007.Tests
             using (var host = StartTests.Open("A " + Field(Doe, Poe) + "."))
             {
                 CiteManager cm = List(host, Doe, Poe);
-                ListTests.Press(cm.clbDatabase, Row(cm, "Doe"), System.Windows.Forms.MouseButtons.Right);
+                ListTests.Press(cm.clbDatabase, ListTests.Row(cm, "Doe"), System.Windows.Forms.MouseButtons.Right);
                 cm.CLBdatabaseMenu.Close();
                 cm.FromBothToolStripMenuItem.PerformClick();
                 Assert.Equal(" ADDIN FS.CITE <FSCite>" + Poe + "</FSCite>", Globals.ThisAddIn.Application.ActiveDocument.Fields[1].Code.Text);
@@ -99,9 +94,9 @@ namespace handyCite2007.Tests
             {
                 CiteManager cm = List(host, Doe, Poe, abel);
                 cm.tsbHeadings.PerformClick();
-                cm.clbDatabase.SelectedIndex = Row(cm, "Abel");
+                cm.clbDatabase.SelectedIndex = ListTests.Row(cm, "Abel");
                 Select(cm, "Poe");
-                ListTests.Press(cm.clbDatabase, Row(cm, "Abel"), System.Windows.Forms.MouseButtons.Right);
+                ListTests.Press(cm.clbDatabase, ListTests.Row(cm, "Abel"), System.Windows.Forms.MouseButtons.Right);
                 cm.CLBdatabaseMenu.Close();
                 cm.MoveSelectedHereToolStripMenuItem.PerformClick();
                 Word.Fields fields = Globals.ThisAddIn.Application.ActiveDocument.Fields;
@@ -119,7 +114,7 @@ namespace handyCite2007.Tests
             using (var host = StartTests.Open("A " + Field(Doe) + " B " + Field(Poe) + "."))
             {
                 CiteManager cm = List(host, Doe, Poe);
-                cm.clbDatabase.SelectedIndex = Row(cm, "Poe");
+                cm.clbDatabase.SelectedIndex = ListTests.Row(cm, "Poe");
                 cm.GreenToolStripMenuItem.PerformClick();
                 cm.HighlightSelectedToolStripMenuItem.PerformClick();
                 Word.Fields fields = Globals.ThisAddIn.Application.ActiveDocument.Fields;

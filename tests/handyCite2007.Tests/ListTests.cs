@@ -20,7 +20,7 @@ namespace handyCite2007.Tests
             Application.DoEvents();
         }
 
-        private static int Row(CiteManager cm, string text)
+        internal static int Row(CiteManager cm, string text)
         {
             return Enumerable.Range(0, cm.clbDatabase.ItemsCount).Single(i => cm.clbDatabase.GetText(i).Contains(text));
         }
