@@ -119,7 +119,6 @@ namespace WebStandIn
             string path = Uri.UnescapeDataString(url.AbsolutePath);
             if (url.Host == "www.ncbi.nlm.nih.gov")
             {
-                Match m;
                 if (path == "/pubmed")
                 {
                     var query = System.Web.HttpUtility.ParseQueryString(url.Query);
@@ -127,20 +126,22 @@ namespace WebStandIn
                     if (!int.TryParse(query["dispmax"], out max)) max = 20;
                     var found = Search(query["term"] ?? "").Take(max).Select(i => recordTexts[i]);
                     return Encoding.UTF8.GetBytes("<html><head><title>PubMed</title></head><body>\n<pre>\n" +
-                        string.Concat(found.Select(r => System.Web.HttpUtility.HtmlEncode(r) + "\n\n")) + "</pre>\n</body></html>\n");
+                        string.Concat(found.Select(t => System.Web.HttpUtility.HtmlEncode(t) + "\n\n")) + "</pre>\n</body></html>\n");
                 }
-                if ((m = Regex.Match(path, @"^/pubmed/(\d+)$")).Success && Find("PMID", m.Groups[1].Value) != null)
-                    return Encoding.UTF8.GetBytes(ArticlePage(Find("PMID", m.Groups[1].Value)));
-                if ((m = Regex.Match(path, @"^/pmc/articles/(PMC\d+)/$")).Success && Find("PMC", m.Groups[1].Value) != null)
-                    return Encoding.UTF8.GetBytes("<html><head><meta name=\"citation_title\" content=\"" + Get(Find("PMC", m.Groups[1].Value), "TI") +
-                        "\">\n<meta name=\"citation_pdf_url\" content=\"http://www.ncbi.nlm.nih.gov/pmc/articles/" + m.Groups[1].Value + "/pdf/" + m.Groups[1].Value +
-                        ".pdf\">\n</head><body><h1>" + Get(Find("PMC", m.Groups[1].Value), "TI") + "</h1></body></html>\n");
-                if ((m = Regex.Match(path, @"^/pmc/articles/(PMC\d+)/pdf/\1\.pdf$")).Success && Find("PMC", m.Groups[1].Value) != null)
+                // an article page, a PubMed Central full-text page, or its PDF: each made from the record it names
+                Match m = Regex.Match(path, @"^/(?:pubmed/(\d+)|pmc/articles/(PMC\d+)/(pdf/\2\.pdf)?)$");
+                var r = !m.Success ? null : m.Groups[1].Success ? Find("PMID", m.Groups[1].Value) : Find("PMC", m.Groups[2].Value);
+                if (r != null && m.Groups[1].Success)
+                    return Encoding.UTF8.GetBytes(ArticlePage(r));
+                if (r != null && m.Groups[3].Success)
                 {
                     type = "application/pdf";
-                    var r = Find("PMC", m.Groups[1].Value);
-                    return Pdf(new[] { Get(r, "TI"), string.Join(", ", r.ContainsKey("AU") ? r["AU"] : new List<string>()), Get(r, "SO"), "", Get(r, "AB") });
+                    return Pdf(new[] { Get(r, "TI"), string.Join(", ", All(r, "AU")), Get(r, "SO"), "", Get(r, "AB") });
                 }
+                if (r != null)
+                    return Encoding.UTF8.GetBytes("<html><head><meta name=\"citation_title\" content=\"" + Get(r, "TI") +
+                        "\">\n<meta name=\"citation_pdf_url\" content=\"http://www.ncbi.nlm.nih.gov/pmc/articles/" + m.Groups[2].Value + "/pdf/" + m.Groups[2].Value +
+                        ".pdf\">\n</head><body><h1>" + Get(r, "TI") + "</h1></body></html>\n");
             }
             string file = Path.GetFullPath(Path.Combine(sitesDir, url.Host, path.TrimStart('/')));
             if (path.EndsWith("/")) file = Path.Combine(file, "index.html");
@@ -164,6 +165,11 @@ namespace WebStandIn
             return r.ContainsKey(tag) ? r[tag][0] : "";
         }
 
+        private static List<string> All(Dictionary<string, List<string>> r, string tag)
+        {
+            return r.ContainsKey(tag) ? r[tag] : new List<string>();
+        }
+
         // PubMed's query: parts joined by AND, each "value[tag]" or words matched anywhere in the record
         private IEnumerable<int> Search(string term)
         {
@@ -178,7 +184,7 @@ namespace WebStandIn
             var r = records[i];
             Match m = Regex.Match(part.Trim(), @"^(.*?)\s*\[([^\]]+)\]$");
             string value = Regex.Replace(m.Success ? m.Groups[1].Value : part, "[\"()]", "").Trim();
-            Func<string, List<string>> all = tag => r.ContainsKey(tag) ? r[tag] : new List<string>();
+            Func<string, List<string>> all = tag => All(r, tag);
             var authors = all("AU").Concat(all("FAU")).Concat(all("CN"));
             Func<string, bool> isAuthor = a => a.StartsWith(value, StringComparison.OrdinalIgnoreCase);
             Func<string, string> plain = s => Regex.Replace(s, @"\.", "").Trim();
@@ -210,7 +216,7 @@ namespace WebStandIn
             var sb = new StringBuilder();
             sb.Append("<html><head><title>" + h(Get(r, "TI")) + " - PubMed</title>\n<!-- Common JS and CSS -->\n</head><body>\n");
             sb.Append("<div class=\"rprt abstract\"><div class=\"cit\">" + h(Get(r, "SO")) + "</div>\n<h1>" + h(Get(r, "TI")) + "</h1>\n");
-            sb.Append("<div class=\"auths\">" + h(string.Join(", ", r.ContainsKey("AU") ? r["AU"] : r.ContainsKey("CN") ? r["CN"] : new List<string>())) + "</div>\n");
+            sb.Append("<div class=\"auths\">" + h(string.Join(", ", r.ContainsKey("AU") ? r["AU"] : All(r, "CN"))) + "</div>\n");
             sb.Append("<div class=\"abstr\"><h3>Abstract</h3><p>" + h(Get(r, "AB")) + "</p></div>\n<div class=\"aux\">PMID: " + Get(r, "PMID") + "</div>\n");
             sb.Append("<span class=\"rprtlinks\">");
             if (r.ContainsKey("PMC"))
