@@ -409,7 +409,7 @@ namespace handyCite2007
 				string sClipboard = Clipboard.GetText();
 				if (Regex.IsMatch(sClipboard, "^(\\d{5,11})"))
 				{
-					PastePubmedLink(sClipboard, -1);
+					PastePubmedLink(Regex.Match(sClipboard, "^(\\d{5,11})").Groups[1].Value, -1);
 				}
 				else if (Regex.IsMatch(sClipboard, "http://www\\.ncbi\\.nlm\\.nih\\.gov/pubmed/(\\d+)"))
 				{

@@ -538,6 +538,8 @@ namespace handyCite2007
                 {
                     Invoke(ooMyLog, "Error...CheckPubmedForUpdate2");
                 }
+
+                Invoke(ooCompleteCheckingUpdate);
             }
             catch (Exception ex)
             {

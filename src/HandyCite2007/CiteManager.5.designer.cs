@@ -50,6 +50,30 @@ namespace handyCite2007
 				}
 			}
 		}
+		private System.Windows.Forms.ToolStripButton _tsbFindAbstractTaskpane;
+		internal virtual System.Windows.Forms.ToolStripButton tsbFindAbstractTaskpane
+		{
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get
+			{
+				return _tsbFindAbstractTaskpane;
+			}
+			[System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				System.EventHandler _tsbFindAbstractTaskpane_ClickEventHandler = this.tsbFindAbstractTaskpane_Click;
+				if (_tsbFindAbstractTaskpane != null)
+				{
+					_tsbFindAbstractTaskpane.Click -= _tsbFindAbstractTaskpane_ClickEventHandler;
+				}
+
+				_tsbFindAbstractTaskpane = value;
+				if (_tsbFindAbstractTaskpane != null)
+				{
+					_tsbFindAbstractTaskpane.Click += _tsbFindAbstractTaskpane_ClickEventHandler;
+				}
+			}
+		}
 		private System.Windows.Forms.ToolStripMenuItem _DocumentSelectionInDatabaseToolStripMenuItem;
 		internal virtual System.Windows.Forms.ToolStripMenuItem DocumentSelectionInDatabaseToolStripMenuItem
 		{

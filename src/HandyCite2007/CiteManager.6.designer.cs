@@ -24,6 +24,7 @@ namespace handyCite2007
             this.tsbSave = new System.Windows.Forms.ToolStripButton();
             this.tsbSaveReplace = new System.Windows.Forms.ToolStripButton();
             this.tsbPMID = new System.Windows.Forms.ToolStripButton();
+            this.tsbFindAbstractTaskpane = new System.Windows.Forms.ToolStripButton();
             this.tsbAdd = new System.Windows.Forms.ToolStripButton();
             this.tsbUpdate = new System.Windows.Forms.ToolStripButton();
             this.tsbFixes = new System.Windows.Forms.ToolStripButton();
@@ -291,7 +292,7 @@ namespace handyCite2007
             //
             // tsDB
             //
-            this.tsDB.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.tsbLoad, this.tsbSave, this.tsbSaveReplace, this.tsbPMID, this.tsbAdd, this.tsbUpdate, this.tsbFixes, this.ToolStripButton1, this.tsbErrorLog});
+            this.tsDB.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.tsbLoad, this.tsbSave, this.tsbSaveReplace, this.tsbPMID, this.tsbAdd, this.tsbUpdate, this.tsbFixes, this.tsbFindAbstractTaskpane, this.ToolStripButton1, this.tsbErrorLog});
             this.tsDB.Dock = System.Windows.Forms.DockStyle.Top;
             this.tsDB.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.tsDB.Name = "tsDB";
@@ -328,6 +329,14 @@ namespace handyCite2007
             this.tsbPMID.Text = "PMID";
             this.tsbPMID.ToolTipText = "Add a reference from the clipboard (PMID, PubMed link or web page)";
             this.tsbPMID.Name = "tsbPMID";
+            //
+            // tsbFindAbstractTaskpane
+            //
+            this.tsbFindAbstractTaskpane.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tsbFindAbstractTaskpane.Image = global::handyCite2007.My.Resources.Resources.PMSearch24x24;
+            this.tsbFindAbstractTaskpane.Text = "Abstract";
+            this.tsbFindAbstractTaskpane.ToolTipText = "Show the selected reference's abstract in the PubMed pane";
+            this.tsbFindAbstractTaskpane.Name = "tsbFindAbstractTaskpane";
             //
             // tsbAdd
             //

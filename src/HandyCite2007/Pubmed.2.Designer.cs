@@ -485,6 +485,10 @@ namespace handyCite2007
 			if (PMID == null)
 				PMID = "";
 			
+			string JN = System.Text.RegularExpressions.Regex.Match(sSearch, "<JN>(.*)</JN>").Groups[1].Value;
+			string VO = System.Text.RegularExpressions.Regex.Match(sSearch, "<VO>(.*)</VO>").Groups[1].Value;
+			string PG = System.Text.RegularExpressions.Regex.Match(sSearch, "<PG>(.*)</PG>").Groups[1].Value;
+			
 			string sPubType = ((CLBItems)clbdatabase.Items[i]).sPST;
 			if (sPubType == null)
 				sPubType = "";
@@ -508,7 +512,7 @@ namespace handyCite2007
 				if (TI == "ALL") {
 					sOut = "{\\rtf1\\ansi\\fs18 " + sAB + "}";
 				} else {
-					sOut = "{\\rtf1\\ansi\\fs18 " + fOUTPUT(ref AU1, ref AU, ref TI, ref sAB, ref sSO, ref sPubType, ref PMID, ref YR) + "}";
+					sOut = "{\\rtf1\\ansi\\fs18 " + fOUTPUT(ref AU1, ref AU, ref TI, ref sAB, sSO, ref sPubType, ref PMID, ref YR, ref JN, ref VO, ref PG) + "}";
 				}
 				rtbOutput.Rtf = sOut;
 			} catch (System.Exception ex) {

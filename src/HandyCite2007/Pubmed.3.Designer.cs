@@ -161,8 +161,8 @@ namespace handyCite2007
             //
             this.tsbClipboard.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.tsbClipboard.Image = global::handyCite2007.My.Resources.Resources.FromClipBoard;
-            this.tsbClipboard.Text = "Copy";
-            this.tsbClipboard.ToolTipText = "Copy the output to the clipboard";
+            this.tsbClipboard.Text = "Clipboard";
+            this.tsbClipboard.ToolTipText = "Search PubMed for the text on the clipboard (Ctrl: add to the results)";
             this.tsbClipboard.Name = "tsbClipboard";
             //
             // ToolStripButton_SingleCitation
@@ -505,7 +505,6 @@ namespace handyCite2007
             // clbdatabase
             //
             this.clbdatabase.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.clbdatabase.ContextMenuStrip = this.CLBdatabaseMenu;
             this.clbdatabase.AllowDrop = true;
             this.clbdatabase.BackColor = System.Drawing.Color.White;
             this.clbdatabase.Name = "clbdatabase";

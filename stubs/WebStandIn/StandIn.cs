@@ -126,7 +126,7 @@ namespace WebStandIn
                     if (!int.TryParse(query["dispmax"], out max)) max = 20;
                     var found = Search(query["term"] ?? "").Take(max).Select(i => recordTexts[i]);
                     return Encoding.UTF8.GetBytes("<html><head><title>PubMed</title></head><body>\n<pre>\n" +
-                        string.Concat(found.Select(t => System.Web.HttpUtility.HtmlEncode(t) + "\n\n")) + "</pre>\n</body></html>\n");
+                        string.Concat(found.Select(t => Html(t) + "\n\n")) + "</pre>\n</body></html>\n");
                 }
                 // an article page, a PubMed Central full-text page, or its PDF: each made from the record it names
                 Match m = Regex.Match(path, @"^/(?:pubmed/(\d+)|pmc/articles/(PMC\d+)/(pdf/\2\.pdf)?)$");
@@ -209,10 +209,16 @@ namespace WebStandIn
             return Regex.Matches(s, @"\w+").Cast<Match>().Select(m => m.Value);
         }
 
+        // a page's text as a page gives it: UTF-8 letters as they are, only the markup's own characters escaped
+        private static string Html(string s)
+        {
+            return s.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
+        }
+
         // the article page, with the marks that the add-in cuts the abstract out by, and the full-text link for a PMC record
         private static string ArticlePage(Dictionary<string, List<string>> r)
         {
-            Func<string, string> h = System.Web.HttpUtility.HtmlEncode;
+            Func<string, string> h = Html;
             var sb = new StringBuilder();
             sb.Append("<html><head><title>" + h(Get(r, "TI")) + " - PubMed</title>\n<!-- Common JS and CSS -->\n</head><body>\n");
             sb.Append("<div class=\"rprt abstract\"><div class=\"cit\">" + h(Get(r, "SO")) + "</div>\n<h1>" + h(Get(r, "TI")) + "</h1>\n");

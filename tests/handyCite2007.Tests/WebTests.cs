@@ -36,7 +36,8 @@ namespace handyCite2007.Tests
             return Enumerable.Range(0, clb.ItemsCount).Select(i => clb.GetText(i)).ToArray();
         }
 
-        // J32, J34, J33: a free-text search lists the matching records, the selected one shown in the chosen format; no match lists none
+        // J32, J34, J33: a free-text search lists the matching records, each and the selected one shown in the chosen format
+        // (every token filled from its own record, a tab at '>', the ahead-of-print mark once); no match lists none
         [Fact]
         public void FreeTextSearchListsAndFormats()
         {
@@ -51,6 +52,15 @@ namespace handyCite2007.Tests
                 pm.cmbOutput.Text = "AU1 YR TI";
                 pm.clbdatabase.SelectedIndex = Texts(pm.clbdatabase).ToList().FindIndex(t => t.Contains("Doe"));
                 Assert.Equal("Doe 2009 Insulin dosing in a model of testing.", pm.rtbOutput.Text.Trim());
+                pm.cmbOutput.Text = "AU TI JN VO YR PG";
+                pm.tbSearchTerm.Text = "glucose";
+                pm.tsbSearch.PerformClick();
+                var lines = pm.rtbOutput.Lines.Select(l => l.Trim()).ToArray();
+                Assert.Contains("Roe, Richard, Doe, John A Early results of a new glucose sensor. J Test  2010", lines);
+                Assert.Contains("Doe, John A, Jones, Peter, Green, Tess Glucose control in intensive care. Ann Invent Med 137 2008 800-810", lines);
+                pm.cmbOutput.Text = "AU1>YR>SO";
+                pm.clbdatabase.SelectedIndex = Texts(pm.clbdatabase).ToList().FindIndex(t => t.Contains("Roe"));
+                Assert.Equal("Roe \t2010 \tJ Test. 2010 Jan 5. [Epub ahead of print] (online-in press)", pm.rtbOutput.Text.Trim());
                 pm.tbSearchTerm.Text = "nothing-like-this";
                 pm.tsbSearch.PerformClick();
                 Assert.Equal(0, pm.clbdatabase.ItemsCount);
@@ -74,6 +84,7 @@ namespace handyCite2007.Tests
                 pm.ToolStripMenuItem_Find50.PerformClick();
                 pm.tsbClipboard.PerformClick();
                 Assert.Equal(30, pm.clbdatabase.ItemsCount);
+                Assert.Single(pm.clbdatabase.Items.Cast<CLBItems>(), i => i.sDB.Contains("<CN>Insulin Pump Trial Group</CN>"));
             }
         }
 
@@ -99,7 +110,7 @@ namespace handyCite2007.Tests
             }
         }
 
-        // J4: a PMID, a PubMed link, and a publisher's page that links to PubMed, each taken from the clipboard and added; a page without one adds nothing
+        // J4: a PMID (the number without its line end), a PubMed link, and a publisher's page that links to PubMed, each taken from the clipboard and added; a page without one adds nothing
         [Fact]
         public void ReferenceAddedFromClipboard()
         {
@@ -107,13 +118,14 @@ namespace handyCite2007.Tests
             using (var host = StartTests.Open("Text."))
             {
                 CiteManager cm = host.AddIn.CiteManager;
-                Clipboard.SetText("19000001");
+                Clipboard.SetText("19000001\r\n");
                 cm.tsbPMID.PerformClick();
                 Clipboard.SetText("http://www.ncbi.nlm.nih.gov/pubmed/19000003");
                 cm.tsbPMID.PerformClick();
                 Clipboard.SetText("http://www.publisher.example/articles/walking-speed.html");
                 cm.tsbPMID.PerformClick();
                 Assert.Equal(new[] { "[2001 Poe] Other work on the sorting of references", "[2009 Doe] Title testing of a citation engine", "[2011 Smith] Walking speed as a vital sign" }, Texts(cm.clbDatabase).OrderBy(t => t).ToArray());
+                Assert.Contains(cm.clbDatabase.Items.Cast<CLBItems>(), i => i.sDB.Contains("<PMID>19000001</PMID>"));
                 Clipboard.SetText("http://www.vendor.example/");
                 cm.tsbPMID.PerformClick();
                 Assert.Equal(3, cm.clbDatabase.ItemsCount);
@@ -153,7 +165,7 @@ namespace handyCite2007.Tests
             }
         }
 
-        // J23: the selected reference updated from PubMed: "In Press" resolved, empty fields filled, its citation following
+        // J23: the selected reference updated from PubMed: "In Press" resolved, empty fields filled, its citation following, then said done
         [Fact]
         public void ReferenceUpdatedFromPubmed()
         {
@@ -171,6 +183,7 @@ namespace handyCite2007.Tests
                 Assert.Contains("<PG>123-9</PG>", item.sDB);
                 Assert.Contains("<Head>Mine</Head>", item.sDB);
                 Assert.Contains("<VO>22</VO>", Globals.ThisAddIn.Application.ActiveDocument.Fields[1].Code.Text);
+                WaitFor(() => cm.StatusStrip1.sText == "Completed Updating");
             }
         }
 
@@ -199,13 +212,20 @@ namespace handyCite2007.Tests
             }
         }
 
-        // J30: a reference's PMID double-clicked in the Reference pane shows its abstract in the PubMed pane
+        // J30: the selected reference's abstract shown in the PubMed pane, from the handyCite pane's toolbar and from its PMID double-clicked in the Reference pane
         [Fact]
         public void AbstractShownInPubmedPane()
         {
             using (StandIn())
             using (var host = StartTests.Open("Text."))
             {
+                CiteManager cm = host.AddIn.CiteManager;
+                string r = Doe;
+                cm.AddRef2DBList(ref r);
+                cm.clbDatabase.SelectedIndex = 0;
+                cm.tsbFindAbstractTaskpane.PerformClick();
+                Assert.Equal("19000001", host.AddIn.Pubmed.tbSearchTerm.Text);
+                Assert.Contains("A citation engine was tested", host.AddIn.Pubmed.rtbOutput.Text);
                 Globals.ThisAddIn.RefManReference = Abel;
                 typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(host.AddIn.RefMan.LabelPMID, new object[] { System.EventArgs.Empty });
                 Assert.Equal("19000005", host.AddIn.Pubmed.tbSearchTerm.Text);

@@ -217,7 +217,7 @@ namespace handyCite2007
 
                             nCount++;
 
-                            sOUTPUT = sOUTPUT + fOUTPUT(ref sAU1, ref sAU, ref sTI, ref sAB, ref sSO, ref sPST, ref sLN, ref sYR) + vbCrLF;
+                            sOUTPUT = sOUTPUT + fOUTPUT(ref sAU1, ref sAU, ref sTI, ref sAB, sSO, ref sPST, ref sLN, ref sYR, ref sJN, ref sVO, ref sPG) + vbCrLF;
 
                             AddRef(ref sAU1, ref sYR, ref arrAU, ref nMaxAuthors, ref sTI, ref sJN, ref sVO, ref sIssue, ref sPG, ref sLN, ref sPST, ref sAB, ref sSO, ref sCN);
 
@@ -231,6 +231,10 @@ namespace handyCite2007
                             sPST = "";
                             bAuthorsList = false;
                             sIssue = "";
+                            sCN = "";
+                            sJN = "";
+                            sVO = "";
+                            sPG = "";
                             bLongAuthorsList = false;
                         }
                     }
@@ -486,10 +490,13 @@ namespace handyCite2007
             , ref string sAU
             , ref string sTI
             , ref string sAB
-            , ref string sSO
+            , string sSO
             , ref string sPST
             , ref string sPMID
-            , ref string sYR)
+            , ref string sYR
+            , ref string sJN
+            , ref string sVO
+            , ref string sPG)
         {
             var FOUTPUTRet = "";
             try
@@ -509,7 +516,7 @@ namespace handyCite2007
                 FOUTPUTRet = Regex.Replace(FOUTPUTRet, "(?<F>[a-z])({.*?})", "\\${F} $1 \\${F}0");
 
                 FOUTPUTRet = Regex.Replace(FOUTPUTRet, @"\|", vbCrLF);
-                FOUTPUTRet = Regex.Replace(FOUTPUTRet, @">", " \\tab0");
+                FOUTPUTRet = Regex.Replace(FOUTPUTRet, @">", " \\tab ");
 
                 FOUTPUTRet = Regex.Replace(FOUTPUTRet, @"{AU1}", sAU1);
                 FOUTPUTRet = Regex.Replace(FOUTPUTRet, @"{AU}", sAU);
@@ -518,6 +525,9 @@ namespace handyCite2007
                 FOUTPUTRet = Regex.Replace(FOUTPUTRet, @"{YR}", sYR);
                 FOUTPUTRet = Regex.Replace(FOUTPUTRet, @"{SO}", sSO);
                 FOUTPUTRet = Regex.Replace(FOUTPUTRet, @"{TI}", sTI);
+                FOUTPUTRet = Regex.Replace(FOUTPUTRet, @"{JN}", sJN);
+                FOUTPUTRet = Regex.Replace(FOUTPUTRet, @"{VO}", sVO);
+                FOUTPUTRet = Regex.Replace(FOUTPUTRet, @"{PG}", sPG);
             }
             catch (Exception e)
             {
