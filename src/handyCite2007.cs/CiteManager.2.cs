@@ -54,7 +54,7 @@ namespace handyCite2007
                                 {
                                     if (sRef != "")
                                     {
-                                        sDB = "<MedCite" + sRef;
+                                        sDB = "<MedCite" + Regex.Replace(sRef, "</FSCite>", "");
                                         sPMIDRef = Regex.Match(sDB, "<PMID>(.*)</PMID>").Groups[1].Value;
                                         if (sPMIDClicked == sPMIDRef)
                                         {
@@ -130,7 +130,7 @@ namespace handyCite2007
                                 {
                                     if (sRef != "")
                                     {
-                                        sDB = "<MedCite" + sRef;
+                                        sDB = "<MedCite" + Regex.Replace(sRef, "</FSCite>", "");
                                         if ((Microsoft.VisualBasic.Strings.InStr(sDB, sDBOriginalText, CompareMethod.Binary) != 0))
                                         {
                                             sDB = ((CLBItems)this.clbDatabase.Items[nIndex]).sDB;// update this reference
@@ -204,7 +204,7 @@ namespace handyCite2007
                                 {
                                     if (sRef != "")
                                     {
-                                        sDB = "<MedCite" + sRef;
+                                        sDB = "<MedCite" + Regex.Replace(sRef, "</FSCite>", "");
 
                                         // if FormedRef is stored, search this first
                                         if (Strings.InStr(sDB, "<FSID>", CompareMethod.Binary) != 0)

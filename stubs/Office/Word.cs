@@ -443,10 +443,17 @@ namespace Microsoft.Office.Interop.Word
             Document d = R.doc;
             bool any = false;
             int from = replace == 2 ? R.start : R.end;
+            // Find searches the text that shows: a match inside a field's code (hidden, \x13 code \x14) is passed over
+            Func<int, Match> next = at =>
+            {
+                Match x = rx.Match(d.text, at);
+                while (x.Success && d.text.LastIndexOf('\x13', x.Index) > d.text.LastIndexOf('\x14', x.Index)) x = x.NextMatch();
+                return x;
+            };
             do
             {
-                Match m = rx.Match(d.text, Math.Min(from, d.text.Length));
-                if (!m.Success && f.Wrap == WdFindWrap.wdFindContinue && from > 0 && !any) m = rx.Match(d.text, 0);
+                Match m = next(Math.Min(from, d.text.Length));
+                if (!m.Success && f.Wrap == WdFindWrap.wdFindContinue && from > 0 && !any) m = next(0);
                 if (!m.Success || (any && m.Index < from)) break;
                 any = true;
                 if (replace == 0) { SetRange(m.Index, m.Index + m.Length); return true; }

@@ -67,6 +67,7 @@ namespace handyCite2007.Tests
                 string code = Globals.ThisAddIn.Application.ActiveDocument.Fields[1].Code.Text;
                 Assert.Matches("^ ADDIN FS.CITE <FSCite><MedCite>.*</MedCite><MedCite>.*</MedCite></FSCite>$", code);
                 Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(code, "</FSCite>").Count);
+                Assert.Equal("[Doe 2009,Poe 2001]", Globals.ThisAddIn.Application.ActiveDocument.Fields[1].Result.Text);
             }
         }
 
@@ -90,7 +91,7 @@ namespace handyCite2007.Tests
         public void MovedReferenceKeepsItsOwnCitations()
         {
             string abel = Poe.Replace("Poe", "Abel").Replace("Other work", "Third work").Replace("<Head></Head>", "<Head>Trials</Head>");
-            using (var host = StartTests.Open("A " + Field(Poe) + " B " + Field(Doe) + " C " + Field(abel) + "."))
+            using (var host = StartTests.Open("A " + Field(Poe, Doe) + " B " + Field(Doe) + " C " + Field(abel) + "."))
             {
                 CiteManager cm = List(host, Doe, Poe, abel);
                 cm.tsbHeadings.PerformClick();
@@ -102,6 +103,7 @@ namespace handyCite2007.Tests
                 Word.Fields fields = Globals.ThisAddIn.Application.ActiveDocument.Fields;
                 Assert.Contains("<AU1>Poe</AU1>", fields[1].Code.Text);
                 Assert.Contains("<Head>Trials</Head>", fields[1].Code.Text);
+                Assert.EndsWith("<Head></Head></MedCite></FSCite>", fields[1].Code.Text);
                 Assert.Contains("<AU1>Doe</AU1>", fields[2].Code.Text);
                 Assert.Contains("<AU1>Abel</AU1>", fields[3].Code.Text);
             }

@@ -86,16 +86,18 @@ namespace handyCite2007.Tests
             }
         }
 
-        // J35: the selected "Text (Abbr)" becomes "Abbr" throughout, but for its first use
+        // J35: the selected "Text (Abbr)" becomes "Abbr" throughout, but for its first use and the hidden field codes
         [Fact]
         public void AbbreviationFixedThroughout()
         {
-            using (var host = StartTests.Open("Magnetic resonance imaging (MRI) is used. Later, magnetic resonance imaging helps."))
+            const string code = " ADDIN FS.CITE <FSCite><MedCite><TI>Magnetic resonance imaging in practice.</TI></MedCite></FSCite>";
+            using (var host = StartTests.Open("Magnetic resonance imaging (MRI) is used. Later, magnetic resonance imaging helps{{" + code + "|>[1]}}."))
             {
                 Word.Application app = Globals.ThisAddIn.Application;
                 app.OnWindowSelectionChange(0, 32);
                 host.AddIn.CiteManager.btnFixOneAbbrev.PerformClick();
-                Assert.Equal("Magnetic resonance imaging (MRI) is used. Later, MRI helps.", app.ActiveDocument.Content.Text);
+                Assert.StartsWith("Magnetic resonance imaging (MRI) is used. Later, MRI helps", app.ActiveDocument.Content.Text);
+                Assert.Equal(code, app.ActiveDocument.Fields[1].Code.Text);
             }
         }
 

@@ -458,7 +458,7 @@ namespace handyCite2007
                                                 //'replace citation with "to" string
                                                 stickHere = true;
                                             } else {
-                                                strCITEED = "<MedCite" + myStr;
+                                                strCITEED = "<MedCite" + System.Text.RegularExpressions.Regex.Replace(myStr, "</FSCite>", "");
                                             }
                                             sCITE = sCITE + strCITEED;
                                         }

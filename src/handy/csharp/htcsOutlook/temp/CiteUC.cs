@@ -615,7 +615,7 @@ namespace handyCite2007
                                 troubleString = clbDatabase.GetText(i);
 
                                 string texttoadd = ((CLBItems)clbDatabase.Items[i]).sIndex;
-                                if (texttoadd == "")
+                                if (Operators.CompareString(texttoadd, "", false) == 0)
                                 {
                                     newYR = System.Text.RegularExpressions.Regex.Match(((CLBItems)clbDatabase.Items[i]).sDB, "<YR>(.*)</YR>").Groups[1].Value;
                                     firstAuthor = System.Text.RegularExpressions.Regex.Match(((CLBItems)clbDatabase.Items[i]).sDB, "<AU>(.*?)</AU>").Groups[1].Value;
