@@ -431,7 +431,7 @@ namespace handyCite2007
                                 {
                                     if ((Operators.CompareString(sRefPart, "", false) != 0))
                                     {
-                                        var sRefSplit = "<MedCite" + sRefPart;
+                                        var sRefSplit = "<MedCite" + System.Text.RegularExpressions.Regex.Replace(sRefPart, "</FSCite>", "");
                                         string sAU1Ref = System.Text.RegularExpressions.Regex.Match(sRefSplit, "<AU1>(.*)</AU1>").Groups[1].Value;
                                         // reset AU1 to 1 word for Matching because can't tell what subsequent authors will do 
                                         if (System.Text.RegularExpressions.Regex.IsMatch(sAU1Ref, ","))

@@ -221,7 +221,16 @@ namespace Microsoft.Office.Interop.Word
 
         public string Text
         {
-            get => start == end ? null : doc.text.Substring(start, end - start);
+            // Word gives the text as it shows: each field's code (begin mark to separator) and end mark left out, its result kept;
+            // a range within a field's code (Field.Code) gives that code as it stands
+            get
+            {
+                if (start == end) return null;
+                string s = doc.text.Substring(start, end - start);
+                if (start > 0 && doc.text.LastIndexOf('\x13', start - 1) > doc.text.LastIndexOf('\x14', start - 1)) return s;
+                for (string was = null; was != s; ) { was = s; s = Regex.Replace(s, "\x13[^\x13\x14]*\x14", ""); }
+                return s.Replace("\x15", "");
+            }
             set
             {
                 int s = start;

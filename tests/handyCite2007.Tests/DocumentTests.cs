@@ -86,18 +86,23 @@ namespace handyCite2007.Tests
             }
         }
 
-        // J35: the selected "Text (Abbr)" becomes "Abbr" throughout, but for its first use and the hidden field codes
+        // J35: the selected "Text (Abbr)" becomes "Abbr" throughout, but for its first use and the hidden field codes; the list counts what shows
         [Fact]
         public void AbbreviationFixedThroughout()
         {
-            const string code = " ADDIN FS.CITE <FSCite><MedCite><TI>Magnetic resonance imaging in practice.</TI></MedCite></FSCite>";
+            const string code = " ADDIN FS.CITE <FSCite><MedCite><TI>Magnetic resonance imaging (MRI) in practice.</TI></MedCite></FSCite>";
             using (var host = StartTests.Open("Magnetic resonance imaging (MRI) is used. Later, magnetic resonance imaging helps{{" + code + "|>[1]}}."))
             {
                 Word.Application app = Globals.ThisAddIn.Application;
                 app.OnWindowSelectionChange(0, 32);
-                host.AddIn.CiteManager.btnFixOneAbbrev.PerformClick();
-                Assert.StartsWith("Magnetic resonance imaging (MRI) is used. Later, MRI helps", app.ActiveDocument.Content.Text);
+                CiteManager cm = host.AddIn.CiteManager;
+                cm.btnFixOneAbbrev.PerformClick();
+                Assert.Equal("Magnetic resonance imaging (MRI) is used. Later, MRI helps[1].", app.ActiveDocument.Content.Text);
                 Assert.Equal(code, app.ActiveDocument.Fields[1].Code.Text);
+                cm.AbbrevList.PerformClick();
+                for (int wait = 0; wait < 50 && cm.TreeView1.Nodes[1].Nodes.Count < 2; wait++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+                Assert.Equal("MRI: 2", cm.TreeView1.Nodes[1].Text);
+                Assert.Equal(new[] { "...Magnetic resonance imaging (MRI) is used.", "... Later, MRI helps[1]." }, cm.TreeView1.Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text));
             }
         }
 
@@ -123,7 +128,7 @@ namespace handyCite2007.Tests
         [Fact]
         public void EditedReferenceGoesBackToListAndDocument()
         {
-            using (var host = StartTests.Open("Text {{ ADDIN FS.CITE <FSCite>" + Doe + "</FSCite>|>[1]}} more."))
+            using (var host = StartTests.Open("Text {{ ADDIN FS.CITE <FSCite>" + Doe + Poe + "</FSCite>|>[1,2]}} more."))
             {
                 CiteManager cm = host.AddIn.CiteManager;
                 string r = Doe;
@@ -134,7 +139,9 @@ namespace handyCite2007.Tests
                 StartTests.Click(host.AddIn.RefMan.Label_Save);
                 Assert.Contains("Title changed", cm.clbDatabase.GetText(0));
                 Assert.Contains("<TI>Title changed.</TI>", ((CLBItems)cm.clbDatabase.Items[0]).sDB);
-                Assert.Contains("<TI>Title changed.</TI>", Globals.ThisAddIn.Application.ActiveDocument.Fields[1].Code.Text);
+                string code = Globals.ThisAddIn.Application.ActiveDocument.Fields[1].Code.Text;
+                Assert.Contains("<TI>Title changed.</TI>", code);
+                Assert.EndsWith(Poe + "</FSCite>", code);
             }
         }
 

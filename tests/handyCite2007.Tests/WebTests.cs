@@ -37,7 +37,7 @@ namespace handyCite2007.Tests
         }
 
         // J32, J34, J33: a free-text search lists the matching records, each and the selected one shown in the chosen format
-        // (every token filled from its own record, a tab at '>', the ahead-of-print mark once); no match lists none
+        // (every token filled from its own record, a tab at '>', the ahead-of-print mark once); terms joined by '|' list and count each term's records; no match lists none
         [Fact]
         public void FreeTextSearchListsAndFormats()
         {
@@ -61,6 +61,10 @@ namespace handyCite2007.Tests
                 pm.cmbOutput.Text = "AU1>YR>SO";
                 pm.clbdatabase.SelectedIndex = Texts(pm.clbdatabase).ToList().FindIndex(t => t.Contains("Roe"));
                 Assert.Equal("Roe \t2010 \tJ Test. 2010 Jan 5. [Epub ahead of print] (online-in press)", pm.rtbOutput.Text.Trim());
+                pm.tbSearchTerm.Text = "19000009|19000010|19000012";
+                pm.tsbSearch.PerformClick();
+                Assert.StartsWith("found: 3", pm.rtbOutput.Text);
+                Assert.Equal(3, pm.clbdatabase.ItemsCount);
                 pm.tbSearchTerm.Text = "nothing-like-this";
                 pm.tsbSearch.PerformClick();
                 Assert.Equal(0, pm.clbdatabase.ItemsCount);

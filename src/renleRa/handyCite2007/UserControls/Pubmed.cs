@@ -105,8 +105,10 @@ namespace handyCite2007
                     foreach (string one in arrTT)
                     {
                         string sOne = one;
+                        nCount = 0;
                         GetPubmedRet += OneCriteria(ref sOne, ref nCount, ref bAdd);
                         nTotal += nCount;
+                        bAdd = true;
                     }
                     GetPubmedRet = "found: " + Strings.Format(nTotal, "") + vbCrLF + GetPubmedRet;
                 }
