@@ -104,6 +104,9 @@ namespace Microsoft.Office.Interop.Word
         // The text with fields in their stored form, and the highlight of each position (for the host that shows it).
         public string StoredText => text;
 
+        // Whether what follows position Last stands in a field's code (\x13 code \x14), which Word does not show.
+        internal bool InFieldCode(int Last) => Last >= 0 && text.LastIndexOf('\x13', Last) > text.LastIndexOf('\x14', Last);
+
         public WdColorIndex HighlightAt(int Pos)
         {
             Format f = formats.LastOrDefault(x => x.Key == "highlight" && x.Range.start <= Pos && Pos < x.Range.end);
@@ -227,7 +230,7 @@ namespace Microsoft.Office.Interop.Word
             {
                 if (start == end) return null;
                 string s = doc.text.Substring(start, end - start);
-                if (start > 0 && doc.text.LastIndexOf('\x13', start - 1) > doc.text.LastIndexOf('\x14', start - 1)) return s;
+                if (doc.InFieldCode(start - 1)) return s;
                 for (string was = null; was != s; ) { was = s; s = Regex.Replace(s, "\x13[^\x13\x14]*\x14", ""); }
                 return s.Replace("\x15", "");
             }
@@ -456,7 +459,7 @@ namespace Microsoft.Office.Interop.Word
             Func<int, Match> next = at =>
             {
                 Match x = rx.Match(d.text, at);
-                while (x.Success && d.text.LastIndexOf('\x13', x.Index) > d.text.LastIndexOf('\x14', x.Index)) x = x.NextMatch();
+                while (x.Success && d.InFieldCode(x.Index)) x = x.NextMatch();
                 return x;
             };
             do
