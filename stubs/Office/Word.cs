@@ -152,8 +152,9 @@ namespace Microsoft.Office.Interop.Word
             Changed?.Invoke(this, EventArgs.Empty);
         }
 
-        // The fields that begin and end inside [start, end), outermost only; with touching, those that overlap it.
-        internal List<int[]> FindFields(int start, int end, bool touching)
+        // The fields that begin and end inside [start, end), outermost only; with touching, those that overlap it;
+        // with marks, those whose begin or end mark lies in it.
+        internal List<int[]> FindFields(int start, int end, bool touching, bool marks = false)
         {
             var found = new List<int[]>();
             var open = new Stack<int[]>();
@@ -166,7 +167,7 @@ namespace Microsoft.Office.Interop.Word
                 {
                     int[] f = open.Pop();
                     f[2] = i;
-                    bool inside = touching ? f[0] <= end && f[2] >= start : f[0] >= start && f[2] < end;
+                    bool inside = touching ? f[0] <= end && f[2] >= start : marks ? (f[0] >= start && f[0] < end) || (f[2] >= start && f[2] < end) : f[0] >= start && f[2] < end;
                     if (inside) found.Add(f);
                 }
             }
@@ -243,7 +244,7 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
-        public Fields Fields => new Fields(doc, start, end, false);
+        public Fields Fields => new Fields(doc, start, end, false, true);
         public Font Font => new Font(this);
 
         public WdColorIndex HighlightColorIndex
@@ -344,19 +345,20 @@ namespace Microsoft.Office.Interop.Word
     {
         private readonly Document doc;
         private readonly int start, end;
-        private readonly bool touching;
+        private readonly bool touching, marks;
 
-        internal Fields(Document d, int Start, int End, bool Touching)
+        internal Fields(Document d, int Start, int End, bool Touching, bool Marks = false)
         {
             doc = d;
             start = Start;
             end = End;
             touching = Touching;
+            marks = Marks;
         }
 
-        private List<Field> List() => doc.FindFields(start, end, touching).Select(f => new Field(doc, f[0])).ToList();
+        private List<Field> List() => doc.FindFields(start, end, touching, marks).Select(f => new Field(doc, f[0])).ToList();
 
-        public int Count => doc.FindFields(start, end, touching).Count;
+        public int Count => doc.FindFields(start, end, touching, marks).Count;
         public Field this[int Index]
         {
             get

@@ -112,6 +112,9 @@ namespace WordHost
             map.Add(text.Length);
             viewToDoc = map;
             view.Text = sb.ToString();
+            view.SelectAll();   // the box keeps the colours of the text it held
+            view.SelectionBackColor = view.BackColor;
+            view.SelectionColor = view.ForeColor;
             for (int v = 0; v < map.Count - 1; v++)
             {
                 Word.WdColorIndex h = doc.HighlightAt(map[v]);

@@ -16,16 +16,19 @@ namespace handyCite2007.Tests
             return "{{ ADDIN FS.CITE <FSCite>" + string.Concat(records) + "</FSCite>|>[?]}}";
         }
 
-        // J12 with J6: Update on a document whose list is still empty takes its references and numbers the citations
+        // J12 with J6: Update on a document whose list is still empty takes its references and numbers the citations;
+        // two citations side by side become one, a space keeps them apart
         [Fact]
         public void UpdateNumbersCitationsOfAnEmptyList()
         {
-            using (var host = StartTests.Open("A " + Field(Doe) + " B " + Field(Poe) + "."))
+            string kay = Poe.Replace("Poe", "Kay").Replace("Other work", "Third work");
+            using (var host = StartTests.Open("A " + Field(Doe) + " " + Field(Poe) + Field(kay) + "."))
             {
                 host.AddIn.CiteManager.tsbUpdate.PerformClick();
                 Word.Fields fields = Globals.ThisAddIn.Application.ActiveDocument.Fields;
-                Assert.Equal(new[] { "1", "2" }, new[] { fields[1].Result.Text, fields[2].Result.Text });
-                Assert.Equal(2, host.AddIn.CiteManager.clbDatabase.ItemsCount);
+                Assert.Equal(new[] { "1", "2,3" }, fields.Cast<Word.Field>().Take(2).Select(f => f.Result.Text));
+                Assert.Equal(" ADDIN FS.CITE <FSCite>" + Poe + kay + "</FSCite>", fields[2].Code.Text);
+                Assert.Equal(3, host.AddIn.CiteManager.clbDatabase.ItemsCount);
             }
         }
 
