@@ -152,9 +152,8 @@ namespace Microsoft.Office.Interop.Word
             Changed?.Invoke(this, EventArgs.Empty);
         }
 
-        // The fields that begin and end inside [start, end), outermost only; with touching, those that overlap it;
-        // with marks, those whose begin or end mark lies in it.
-        internal List<int[]> FindFields(int start, int end, bool touching, bool marks = false)
+        // The fields whose begin or end mark lies in [start, end), outermost only; with touching, those that overlap it.
+        internal List<int[]> FindFields(int start, int end, bool touching)
         {
             var found = new List<int[]>();
             var open = new Stack<int[]>();
@@ -167,7 +166,7 @@ namespace Microsoft.Office.Interop.Word
                 {
                     int[] f = open.Pop();
                     f[2] = i;
-                    bool inside = touching ? f[0] <= end && f[2] >= start : marks ? (f[0] >= start && f[0] < end) || (f[2] >= start && f[2] < end) : f[0] >= start && f[2] < end;
+                    bool inside = touching ? f[0] <= end && f[2] >= start : (f[0] >= start && f[0] < end) || (f[2] >= start && f[2] < end);
                     if (inside) found.Add(f);
                 }
             }
@@ -244,7 +243,7 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
-        public Fields Fields => new Fields(doc, start, end, false, true);
+        public Fields Fields => new Fields(doc, start, end, false);
         public Font Font => new Font(this);
 
         public WdColorIndex HighlightColorIndex
@@ -319,7 +318,7 @@ namespace Microsoft.Office.Interop.Word
         private int[] Where()
         {
             if (!doc.marks.Contains(mark)) throw new InvalidOperationException("The object has been deleted.");
-            return doc.FindFields(mark.Pos, doc.text.Length, false)[0];
+            return doc.FindFields(mark.Pos, mark.Pos + 1, false)[0];
         }
 
         public Range Code { get { int[] f = Where(); return new Range(doc, f[0] + 1, f[1] < 0 ? f[2] : f[1]); } }
@@ -345,20 +344,19 @@ namespace Microsoft.Office.Interop.Word
     {
         private readonly Document doc;
         private readonly int start, end;
-        private readonly bool touching, marks;
+        private readonly bool touching;
 
-        internal Fields(Document d, int Start, int End, bool Touching, bool Marks = false)
+        internal Fields(Document d, int Start, int End, bool Touching)
         {
             doc = d;
             start = Start;
             end = End;
             touching = Touching;
-            marks = Marks;
         }
 
-        private List<Field> List() => doc.FindFields(start, end, touching, marks).Select(f => new Field(doc, f[0])).ToList();
+        private List<Field> List() => doc.FindFields(start, end, touching).Select(f => new Field(doc, f[0])).ToList();
 
-        public int Count => doc.FindFields(start, end, touching, marks).Count;
+        public int Count => doc.FindFields(start, end, touching).Count;
         public Field this[int Index]
         {
             get
